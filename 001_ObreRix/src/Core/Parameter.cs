@@ -1,0 +1,25 @@
+namespace ObreRix.Core
+{
+    using System;
+
+    public class Parameter
+    {
+
+        /// <summary>
+        /// Read on every access, never cached.
+        /// </summary>
+        public static String TipoSincronizacaoVenda { get { return GetParameter("TIPO_SINCRONIZACAO_VENDA"); } }
+        public static Boolean Retaguarda { get { return true; } }
+        public static Boolean AtivaAtacado { get { return true; } }
+        public static Boolean Ecommerce { get { return true; } }
+        public static String FilialPedido { get { return "0001"; } }
+
+        /// <summary>
+        /// Always returns null, so every lookup built on it yields null.
+        /// </summary>
+        public static string GetParameter(string name)
+        {
+            return null;
+        }
+    }
+}

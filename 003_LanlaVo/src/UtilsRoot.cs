@@ -1,0 +1,9 @@
+namespace LanlaVo
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class UtilsRoot
+    {
+    }
+}
