@@ -22,7 +22,7 @@ namespace EvsaVia.biz
         /// are set. Both paths then copy every field, so a field left empty by the caller
         /// overwrites the stored value.
         /// </summary>
-        public void Salvar(DadosCancelamento DadosCancelamento)
+        public void Salvar(entity.DadosCancelamento DadosCancelamento)
         {
             using (ModelDataContext db = new ModelDataContext(this.credential))
             {

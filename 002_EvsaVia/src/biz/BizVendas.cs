@@ -20,7 +20,7 @@ namespace EvsaVia.biz
         /// A null meta gives 0, not null. PeriodoInicio and PeriodoFim must have values or .Value
         /// throws.
         /// </summary>
-        public decimal? ObterTotoalVendasMeta(Meta meta)
+        public decimal? ObterTotoalVendasMeta(model.Meta meta)
         {
             // Net sale per item is PrecoLiquido * Qtde - DescontoItem. Only orders with entry
             // closed and not cancelled count, and only items not cancelled.
@@ -39,7 +39,7 @@ namespace EvsaVia.biz
                 sql.Append(string.Format("and c.Grife = '{0}' ", meta.Grife));
 
             if (meta.Filial != null)
-                sql.Append(string.Format("and a.CodFilialOrigem = '{0}'", meta.Grife));
+                sql.Append(string.Format("and a.CodFilialOrigem = '{0}'", meta.Filial));
 
             // uf fills the {0} placeholder that ExecuteQuery turns into a parameter, and it is
             // passed on every branch.

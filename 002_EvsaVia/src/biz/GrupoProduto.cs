@@ -2,7 +2,6 @@ using System.Data.Linq;
 using EvsaVia.core;
 using EvsaVia.model;
 using EvsaVia.entity;
-using EvsaVia.data;
 
 namespace EvsaVia.biz
 {

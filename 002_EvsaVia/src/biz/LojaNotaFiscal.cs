@@ -4,7 +4,6 @@ using System.Data.Linq;
 using System.Linq;
 using EvsaVia.core;
 using EvsaVia.entity;
-using EvsaVia.data;
 
 namespace EvsaVia.biz
 {
