@@ -1,0 +1,138 @@
+// Stand-in for SQL Server (see README): the SQL Server functions that the program's SQL calls,
+// registered as SQLite functions. Dates are text as SqlCeCommand.ToStorage writes them.
+using System.Globalization;
+using Mono.Data.Sqlite;
+
+namespace System.Data.SqlServerCe
+{
+    internal static class SqlServerFunctions
+    {
+        internal static void Register()
+        {
+            foreach (var type in typeof(SqlServerFunctions).GetNestedTypes(Reflection.BindingFlags.NonPublic))
+                SqliteFunction.RegisterFunction(type);
+        }
+
+        private static readonly string[] DateFormats = { "yyyy-MM-dd HH:mm:ss.FFFFFFF", "yyyy-MM-dd", "yyyyMMdd HH:mm:ss", "yyyyMMdd", "yyyy-MM-ddTHH:mm:ss.FFFFFFF", "dd/MM/yyyy", "dd/MM/yyyy HH:mm:ss" };
+
+        internal static DateTime? ToDate(object value)
+        {
+            if (value == null || value is DBNull)
+                return null;
+            if (value is DateTime)
+                return (DateTime)value;
+            DateTime date;
+            if (DateTime.TryParseExact(value.ToString().Trim(), DateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+                return date;
+            return DateTime.Parse(value.ToString(), CultureInfo.InvariantCulture);
+        }
+
+        private static bool IsNull(object value)
+        {
+            return value == null || value is DBNull;
+        }
+
+        private static double Number(object value)
+        {
+            return Convert.ToDouble(value, CultureInfo.InvariantCulture);
+        }
+
+        [SqliteFunction(Name = "GETDATE", Arguments = 0, FuncType = FunctionType.Scalar)]
+        private sealed class GetDate : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                return SqlCeCommand.ToStorage(DateTime.Now);
+            }
+        }
+
+        [SqliteFunction(Name = "ISNULL", Arguments = 2, FuncType = FunctionType.Scalar)]
+        private sealed class IsNullFunction : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                return IsNull(args[0]) ? args[1] : args[0];
+            }
+        }
+
+        [SqliteFunction(Name = "LEN", Arguments = 1, FuncType = FunctionType.Scalar)]
+        private sealed class Len : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                return IsNull(args[0]) ? (object)DBNull.Value : (long)args[0].ToString().TrimEnd(' ').Length;
+            }
+        }
+
+        [SqliteFunction(Name = "CONVERT", Arguments = -1, FuncType = FunctionType.Scalar)]
+        private sealed class ConvertFunction : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                object value = args[1];
+                if (IsNull(value))
+                    return DBNull.Value;
+                switch (args[0].ToString().ToLowerInvariant())
+                {
+                    case "int": case "bigint": case "smallint": case "tinyint":
+                        return (long)Math.Truncate(Number(value));
+                    case "bit":
+                        return Number(value) != 0 ? 1L : 0L;
+                    case "decimal": case "numeric": case "money": case "float": case "real":
+                        return Number(value);
+                    case "date":
+                        return SqlCeCommand.ToStorage(ToDate(value).Value.Date);
+                    case "datetime": case "smalldatetime":
+                        return SqlCeCommand.ToStorage(ToDate(value).Value);
+                    default:
+                        return args.Length > 2 ? Style(ToDate(value).Value, Convert.ToInt32(args[2])) : Text(value);
+                }
+            }
+
+            private static string Text(object value)
+            {
+                return value is double ? ((double)value).ToString(CultureInfo.InvariantCulture) : value.ToString();
+            }
+
+            private static string Style(DateTime date, int style)
+            {
+                switch (style)
+                {
+                    case 103: return date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+                    case 108: return date.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+                    case 112: return date.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+                    case 23: return date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+                    default: return date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                }
+            }
+        }
+
+        [SqliteFunction(Name = "DATEPART", Arguments = 2, FuncType = FunctionType.Scalar)]
+        private sealed class DatePart : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                var date = ToDate(args[1]);
+                return date.HasValue ? (object)(long)Part(args[0].ToString(), date.Value) : DBNull.Value;
+            }
+        }
+
+        internal static int Part(string unit, DateTime date)
+        {
+            switch (unit)
+            {
+                case "year": case "yy": case "yyyy": return date.Year;
+                case "quarter": case "qq": return (date.Month + 2) / 3;
+                case "month": case "mm": case "m": return date.Month;
+                case "dayofyear": case "dy": return date.DayOfYear;
+                case "day": case "dd": case "d": return date.Day;
+                case "week": case "wk": case "ww": return CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(date, CalendarWeekRule.FirstDay, DayOfWeek.Sunday);
+                case "weekday": case "dw": return (int)date.DayOfWeek + 1;
+                case "hour": case "hh": return date.Hour;
+                case "minute": case "mi": case "n": return date.Minute;
+                case "second": case "ss": case "s": return date.Second;
+                default: return date.Millisecond;
+            }
+        }
+    }
+}
