@@ -95,6 +95,7 @@ CREATE TABLE [Filial] (
 
 CREATE TABLE [LogTable] (
     [ID] UniqueIdentifier NOT NULL,
+    [Table] VarChar(60) NOT NULL,
     [LastExec] DateTime NOT NULL,
     [Message] VarChar(250) NOT NULL,
     [Status] Int NOT NULL,

@@ -164,14 +164,15 @@ namespace EvsaVia.biz
 
         /// <summary>
         /// Writes the cancellation XML with a direct UPDATE. It returns true only if at least one
-        /// row changed.
+        /// row changed. LINQ to SQL refuses null arguments, so an empty XML is written as NULL in
+        /// the text, and a missing IDEquipamento is passed as an unused 0.
         /// </summary>
         public bool SalvarXMLCancelamento(EvsaVia.entity.LojaNotaFiscal notaFiscal)
         {
             using (model.ModelDataContext dataContext = new model.ModelDataContext(credential))
             {
                 String sql = @"update A
-                                    set A.XmlCancelamento = {0}
+                                    set A.XmlCancelamento = " + (String.IsNullOrEmpty(notaFiscal.XMLCancelamento) ? "NULL" : "{0}") + @"
                                  from LojaNotaFiscal A
                                  where A.Filial = {1} and 
                                        A.Numero = {2} and 
@@ -180,12 +181,12 @@ namespace EvsaVia.biz
                                         " + (notaFiscal.IDEquipamento.HasValue ? "A.IDEQUIPAMENTO = {5}" : " A.IDEQUIPAMENTO is NULL");
 
                 int retorno = dataContext.ExecuteCommand(sql,
-                    String.IsNullOrEmpty(notaFiscal.XMLCancelamento) ? null : notaFiscal.XMLCancelamento,
+                    notaFiscal.XMLCancelamento ?? String.Empty,
                     notaFiscal.Filial ?? String.Empty,
                     notaFiscal.Numero ?? String.Empty,
                     notaFiscal.Serie ?? String.Empty,
                     notaFiscal.Modelo ?? String.Empty,
-                    notaFiscal.IDEquipamento);
+                    notaFiscal.IDEquipamento ?? 0);
 
                 return retorno > 0;
             }
