@@ -1,8 +1,6 @@
 namespace ObreRix.Biz
 {
     using ObreRix.IntegrationService;
-    using EvsaVia;
-    using EvsaViaBiz;
     using System;
 
     public class AdministradoraCartao : IGenericBiz<IntegrationService.AdministradoraCartao>
@@ -18,7 +16,12 @@ namespace ObreRix.Biz
         }
         public String GetQuery(DateTime dt)
         {
-            return null;
+            // Rows changed since the last success; the date goes as the parameter {0}.
+            return @"SELECT CODIGO_ADMINISTRADORA AS CodAdministradora,
+                       ADMINISTRADORA AS Administradora,
+                       DATA_PARA_TRANSFERENCIA AS Data_Para_Transferencia
+                  FROM ADMINISTRADORAS_CARTAO
+                 WHERE DATA_PARA_TRANSFERENCIA > {0}";
         }
 
         public WSResponse Send(IntegrationService.AdministradoraCartao item
@@ -27,7 +30,7 @@ namespace ObreRix.Biz
 
         {
             // Sends one record per call using the credentials supplied by the caller.
-            return wsclient.SendAdministradoraCartao(credentials, item);
+            return wsclient.SalvarAdministradoraCartao(credentials, item);
         }
 
         public void SetError(IntegrationService.AdministradoraCartao source)

@@ -1,8 +1,6 @@
 namespace ObreRix.Biz
 {
     using ObreRix.IntegrationService;
-    using ObreRix.Model.Repository;
-    using EvsaVia;
     using System;
 
     public class ClienteAtacado : IGenericBiz<ObreRix.IntegrationService.Cliente>
@@ -15,7 +13,8 @@ namespace ObreRix.Biz
 
         public String GetQuery(DateTime dt)
         {
-            return null;
+            // The customers of Cliente's query that are wholesale ones.
+            return new Cliente().GetQuery(dt) + " AND CODIGO_CLIENTE_ATACADO IS NOT NULL";
         }
 
         public String GetTableName()
@@ -30,7 +29,7 @@ namespace ObreRix.Biz
         public WSResponse Send(ObreRix.IntegrationService.Cliente item, IntegrationService.IntegrationServiceSoapClient wsclient, IntegrationService.Credentials credentials)
         {
 
-            return wsclient.SendCliente(credentials, item);
+            return wsclient.SalvarCliente(credentials, item);
         }
 
         public void SetError(ObreRix.IntegrationService.Cliente source)

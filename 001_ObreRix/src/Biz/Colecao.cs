@@ -1,8 +1,6 @@
 namespace ObreRix.Biz
 {
     using ObreRix.IntegrationService;
-    using EvsaVia;
-    using EvsaViaBiz;
     using System;
 
     public class Colecao : IGenericBiz<IntegrationService.Colecao>
@@ -15,7 +13,12 @@ namespace ObreRix.Biz
 
         public String GetQuery(DateTime dt)
         {
-            return null;
+            // Rows changed since the last success; the date goes as the parameter {0}.
+            return @"SELECT COD_COLECAO AS CodColecao,
+                       DESC_COLECAO AS DescColecao,
+                       DATA_PARA_TRANSFERENCIA AS Data_Para_Transferencia
+                  FROM COLECAO
+                 WHERE DATA_PARA_TRANSFERENCIA > {0}";
         }
 
         public String GetTableName()
@@ -25,7 +28,7 @@ namespace ObreRix.Biz
 
         public WSResponse Send(IntegrationService.Colecao item, IntegrationService.IntegrationServiceSoapClient wsclient, IntegrationService.Credentials credentials)
         {
-            return wsclient.SendColecao(credentials, item);
+            return wsclient.SalvarColecao(credentials, item);
         }
 
         public void SetError(IntegrationService.Colecao source)

@@ -1,8 +1,6 @@
 namespace ObreRix.Biz
 {
     using ObreRix.IntegrationService;
-    using EvsaVia;
-    using EvsaViaBiz;
     using System;
 
     /// <summary>
@@ -18,7 +16,16 @@ namespace ObreRix.Biz
 
         public String GetQuery(DateTime dt)
         {
-            return null;
+            // Rows changed since the last success; the date goes as the parameter {0}.
+            return @"SELECT FILIAL AS Filial,
+                       PRODUTO AS Produto,
+                       COR_PRODUTO AS CorProduto,
+                       ULTIMA_SAIDA AS UltimaSaida,
+                       ULTIMA_ENTRADA AS UltimaEntrada,
+                       QTDE_ESTOQUE AS QtdeEstoque,
+                       DATA_PARA_TRANSFERENCIA AS Data_Para_Transferencia
+                  FROM ESTOQUE
+                 WHERE DATA_PARA_TRANSFERENCIA > {0}";
         }
 
         public String GetTableName()
@@ -28,7 +35,7 @@ namespace ObreRix.Biz
 
         public WSResponse Send(IntegrationService.Estoque item, IntegrationService.IntegrationServiceSoapClient wsclient, IntegrationService.Credentials credentials)
         {
-            return wsclient.SendEstoque(credentials, item);
+            return wsclient.SalvarEstoque(credentials, item);
         }
 
         public void SetError(IntegrationService.Estoque source)

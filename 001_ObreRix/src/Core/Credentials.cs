@@ -1,6 +1,5 @@
 namespace ObreRix.Core
 {
-    using EvsaVia;
     using System;
     using System.Collections.Generic;
     using System.Linq;

@@ -19,7 +19,8 @@ namespace ObreRix.Core
         /// </summary>
         public static string GetParameter(string name)
         {
-            return null;
+            var parameter = Utils.GetParameter(name);
+            return parameter == null ? null : parameter.VALUE;
         }
     }
 }

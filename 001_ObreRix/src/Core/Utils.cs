@@ -1,25 +1,41 @@
 namespace ObreRix.Core
 {
-    using ObreRix.Model.Repository;
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.Security.Cryptography;
-    using BizHelper = EvsaViaBiz;
     public class Utils
     {
         public static ObreRix.Model.FLASH_PARAMETER GetParameter(string parameter)
         {
-            return null;
+            using (var db = new ObreRix.Model.LinxDataContext(ObreRix.Model.Utils.ConnectionStringERP))
+                return db.FLASH_PARAMETERs.FirstOrDefault(p => p.PARAMETER == parameter);
         }
 
         public static void SetParameterValue(string parameter, DateTime value)
         {
-
+            SetParameter(parameter, p => p.DATEVALUE = value);
         }
 
         public static void SetParameterValue(string parameter, string value)
         {
+            SetParameter(parameter, p => p.VALUE = value);
+        }
+
+        /// <summary>Writes a parameter's row, adding it when missing.</summary>
+        private static void SetParameter(string parameter, Action<ObreRix.Model.FLASH_PARAMETER> set)
+        {
+            using (var db = new ObreRix.Model.LinxDataContext(ObreRix.Model.Utils.ConnectionStringERP))
+            {
+                var row = db.FLASH_PARAMETERs.FirstOrDefault(p => p.PARAMETER == parameter);
+                if (row == null)
+                {
+                    row = new ObreRix.Model.FLASH_PARAMETER { PARAMETER = parameter };
+                    db.FLASH_PARAMETERs.InsertOnSubmit(row);
+                }
+                set(row);
+                db.SubmitChanges();
+            }
         }
 
 

@@ -1,13 +1,8 @@
 using System;
 using System.Collections.Generic;
 using ObreRix.Core;
-using ObreRix.Dao;
 using Quartz;
-using SISTEMA;
-using SELROZOShared.core;
-using B2USHared.core;
 using SELROZOQuartzService.core;
-using EvsaVia.modelo.dao;
 using ObreRix.Controller;
 
 namespace ObreRix.Jobs

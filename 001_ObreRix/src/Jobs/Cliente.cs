@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using ObreRix.Core;
 using Quartz;
-using ObreRix.Dao;
-using SISTEMA;
-using SELROZOShared.core;
-using B2USHared.core;
 using SELROZOQuartzService.core;
 using ObreRix.Controller;
 

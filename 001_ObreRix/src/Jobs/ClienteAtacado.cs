@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Quartz;
-using SISTEMA;
 using SELROZOQuartzService.core;
-using SELROZOShared.core;
-using B2USHared.core;
 using ObreRix.Core;
-using ObreRix.Dao;
 using ObreRix.Controller;
 
 namespace ObreRix.Jobs

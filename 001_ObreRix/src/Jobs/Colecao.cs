@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Quartz;
-using SISTEMA;
-using SELROZOShared.core;
-using B2USHared.core;
 using SELROZOQuartzService.core;
 using ObreRix.Core;
-using ObreRix.Dao;
 using ObreRix.Controller;
 
 namespace ObreRix.Jobs

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Quartz;
-using SISTEMA;
-using SELROZOShared.core;
-using B2USHared.core;
-using EvsaVia.modelo.dao;
 using ObreRix.Controller;
 using SELROZOQuartzService.core;
 

@@ -2,13 +2,8 @@ using System;
 using System.Collections.Generic;
 using ObreRix.Core;
 using Quartz;
-using ObreRix.Dao;
-using SISTEMA;
-using SELROZOShared.core;
-using B2USHared.core;
 using SELROZOQuartzService.core;
 using ObreRix.Controller;
-using EvsaVia.modelo.dao;
 
 namespace ObreRix.Jobs
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Quartz;
-using EvsaVia.modelo.dao;
 using ObreRix.Controller;
-using SELROZOShared.core;
-using B2USHared.core;
 using SELROZOQuartzService.core;
 
 namespace ObreRix.Jobs

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Quartz;
-using ObreRix.Dao;
-using SISTEMA;
-using SELROZOShared.core;
-using B2USHared.core;
 using SELROZOQuartzService.core;
 using ObreRix.Controller;
 
