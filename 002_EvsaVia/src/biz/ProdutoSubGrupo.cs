@@ -40,7 +40,8 @@ namespace EvsaVia.biz
                     {
                         Codigo = produtoSubGrupo.Codigo,
                         GrupoProdutoID = grupoid,
-                        SubGrupo = produtoSubGrupo.SubGrupo                        
+                        SubGrupo = produtoSubGrupo.SubGrupo,
+                        ID = Guid.NewGuid()
                     });
                 }
                 dc.SubmitChanges();
