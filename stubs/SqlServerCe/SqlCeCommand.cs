@@ -133,7 +133,19 @@ namespace System.Data.SqlServerCe
             sql = Regex.Replace(sql, @"\b(n?varchar|varbinary)\s*\(\s*max\s*\)", "$1", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bInt\s+IDENTITY\s*(\(\s*\d+\s*,\s*\d+\s*\))?", "INTEGER", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"@@IDENTITY", "last_insert_rowid()", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\bCONVERT\s*\(\s*(\w+)\s*(\(\s*(\d+|max)\s*(,\s*\d+\s*)?\))?\s*,", "CONVERT('$1',", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bCONVERT\s*\(\s*(\w+)\s*(\(\s*(\d+|max)\s*(,\s*\d+\s*)?\))?\s*,", "CONVERT('$1$2',", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\(\s*nolock\s*\)", " ", RegexOptions.IgnoreCase);
+            // ISNULL and LEFT are SQLite keywords: ISNULL is IFNULL there, LEFT a registered function.
+            sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bLEFT\s*\(", "LEFT_TEXT(", RegexOptions.IgnoreCase);
+            // Decimal columns are declared REAL, so that division over them is not integer division.
+            if (Regex.IsMatch(sql, @"^\s*(--[^\n]*\n\s*)*CREATE\s+TABLE", RegexOptions.IgnoreCase))
+                sql = Regex.Replace(sql, @"\b(decimal|numeric|money)\b(\s*\(\s*\d+\s*(,\s*\d+\s*)?\))?", "REAL", RegexOptions.IgnoreCase);
+            // "GETDATE()-n" is n days back; "+" beside a text literal joins strings.
+            sql = Regex.Replace(sql, @"\bGETDATE\(\)\s*-\s*(\d+)", "DATEADD('day', -$1, GETDATE())", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\+\s*(?=')|(?<=')\s*\+", " || ");
+            // A select item written "NAME = expression," becomes "expression AS NAME,".
+            sql = Regex.Replace(sql, @"(?m)^(\s*)([A-Za-z_]\w*)\s*=\s*(\w+\([^()]*\)|\w+)\s*(,?)\s*$", "$1$3 AS $2$4");
             sql = Regex.Replace(sql, @"\b(DATEADD|DATEPART|DATENAME|DATEDIFF)\s*\(\s*(\w+)\s*,", m =>
                 Array.IndexOf(DateUnits, m.Groups[2].Value.ToLowerInvariant()) >= 0 ? m.Groups[1].Value + "('" + m.Groups[2].Value.ToLowerInvariant() + "'," : m.Value, RegexOptions.IgnoreCase);
             // T-SQL "update A set A.x = .. from T A where ..": SQLite updates the table under its alias.

@@ -1,6 +1,7 @@
 // Stand-in for SQL Server (see README): the SQL Server functions that the program's SQL calls,
 // registered as SQLite functions. Dates are text as SqlCeCommand.ToStorage writes them.
 using System.Globalization;
+using System.Linq;
 using Mono.Data.Sqlite;
 
 namespace System.Data.SqlServerCe
@@ -46,15 +47,6 @@ namespace System.Data.SqlServerCe
             }
         }
 
-        [SqliteFunction(Name = "ISNULL", Arguments = 2, FuncType = FunctionType.Scalar)]
-        private sealed class IsNullFunction : SqliteFunction
-        {
-            public override object Invoke(object[] args)
-            {
-                return IsNull(args[0]) ? args[1] : args[0];
-            }
-        }
-
         [SqliteFunction(Name = "LEN", Arguments = 1, FuncType = FunctionType.Scalar)]
         private sealed class Len : SqliteFunction
         {
@@ -72,7 +64,15 @@ namespace System.Data.SqlServerCe
                 object value = args[1];
                 if (IsNull(value))
                     return DBNull.Value;
-                switch (args[0].ToString().ToLowerInvariant())
+                string type = args[0].ToString().ToLowerInvariant();
+                int open = type.IndexOf('(');
+                int length;
+                if (open > 0 && type.Contains("char") && int.TryParse(type.Substring(open + 1).TrimEnd(')'), out length))
+                {
+                    string text = (string)Invoke(new object[] { type.Substring(0, open) }.Concat(args.Skip(1)).ToArray());
+                    return text.Length > length ? text.Substring(0, length) : text;
+                }
+                switch (open > 0 ? type.Substring(0, open) : type)
                 {
                     case "int": case "bigint": case "smallint": case "tinyint":
                         return (long)Math.Truncate(Number(value));
@@ -100,6 +100,7 @@ namespace System.Data.SqlServerCe
                 {
                     case 103: return date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                     case 108: return date.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+                    case 114: return date.ToString("HH:mm:ss:fff", CultureInfo.InvariantCulture);
                     case 112: return date.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
                     case 23: return date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
                     default: return date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
@@ -114,6 +115,98 @@ namespace System.Data.SqlServerCe
             {
                 var date = ToDate(args[1]);
                 return date.HasValue ? (object)(long)Part(args[0].ToString(), date.Value) : DBNull.Value;
+            }
+        }
+
+        [SqliteFunction(Name = "DATEADD", Arguments = 3, FuncType = FunctionType.Scalar)]
+        private sealed class DateAdd : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                var date = ToDate(args[2]);
+                if (!date.HasValue)
+                    return DBNull.Value;
+                int n = Convert.ToInt32(Number(args[1]));
+                switch (args[0].ToString())
+                {
+                    case "year": case "yy": case "yyyy": return SqlCeCommand.ToStorage(date.Value.AddYears(n));
+                    case "quarter": case "qq": return SqlCeCommand.ToStorage(date.Value.AddMonths(3 * n));
+                    case "month": case "mm": case "m": return SqlCeCommand.ToStorage(date.Value.AddMonths(n));
+                    case "week": case "wk": case "ww": return SqlCeCommand.ToStorage(date.Value.AddDays(7 * n));
+                    case "hour": case "hh": return SqlCeCommand.ToStorage(date.Value.AddHours(n));
+                    case "minute": case "mi": case "n": return SqlCeCommand.ToStorage(date.Value.AddMinutes(n));
+                    case "second": case "ss": case "s": return SqlCeCommand.ToStorage(date.Value.AddSeconds(n));
+                    default: return SqlCeCommand.ToStorage(date.Value.AddDays(n));
+                }
+            }
+        }
+
+        [SqliteFunction(Name = "DATENAME", Arguments = 2, FuncType = FunctionType.Scalar)]
+        private sealed class DateName : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                var date = ToDate(args[1]);
+                if (!date.HasValue)
+                    return DBNull.Value;
+                switch (args[0].ToString())
+                {
+                    case "weekday": case "dw": return date.Value.DayOfWeek.ToString();
+                    case "month": case "mm": case "m": return CultureInfo.InvariantCulture.DateTimeFormat.GetMonthName(date.Value.Month);
+                    default: return Part(args[0].ToString(), date.Value).ToString(CultureInfo.InvariantCulture);
+                }
+            }
+        }
+
+        [SqliteFunction(Name = "YEAR", Arguments = 1, FuncType = FunctionType.Scalar)]
+        private sealed class Year : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                var date = ToDate(args[0]);
+                return date.HasValue ? (object)(long)date.Value.Year : DBNull.Value;
+            }
+        }
+
+        [SqliteFunction(Name = "MONTH", Arguments = 1, FuncType = FunctionType.Scalar)]
+        private sealed class Month : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                var date = ToDate(args[0]);
+                return date.HasValue ? (object)(long)date.Value.Month : DBNull.Value;
+            }
+        }
+
+        [SqliteFunction(Name = "DAY", Arguments = 1, FuncType = FunctionType.Scalar)]
+        private sealed class Day : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                var date = ToDate(args[0]);
+                return date.HasValue ? (object)(long)date.Value.Day : DBNull.Value;
+            }
+        }
+
+        [SqliteFunction(Name = "LEFT_TEXT", Arguments = 2, FuncType = FunctionType.Scalar)]
+        private sealed class Left : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                if (IsNull(args[0]))
+                    return DBNull.Value;
+                string text = args[0].ToString();
+                int length = Convert.ToInt32(Number(args[1]));
+                return text.Length > length ? text.Substring(0, length) : text;
+            }
+        }
+
+        [SqliteFunction(Name = "CEILING", Arguments = 1, FuncType = FunctionType.Scalar)]
+        private sealed class Ceiling : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                return IsNull(args[0]) ? (object)DBNull.Value : Math.Ceiling(Number(args[0]));
             }
         }
 
