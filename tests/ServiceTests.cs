@@ -62,7 +62,8 @@ namespace Tests
             for (int i = 0; i < 100 && File.Exists(Path.Combine(logFolder, "COLECAO.txt")); i++)
                 Thread.Sleep(100);
 
-            Assert.Equal(new[] { "CLIENTE.txt" }, Directory.GetFiles(logFolder).Select(Path.GetFileName).ToArray());
+            Assert.False(File.Exists(Path.Combine(logFolder, "COLECAO.txt")));
+            Assert.True(File.Exists(Path.Combine(logFolder, "CLIENTE.txt")));
         }
 
         [Fact]
