@@ -1,5 +1,6 @@
 // Stand-in for SQL Server (see README): a command that rewrites only the T-SQL that SQLite cannot
 // parse, and hands parameter values to SQLite in the forms the stand-in stores.
+using System.Collections.Generic;
 using System.Data.Common;
 using System.Globalization;
 using System.Text;
@@ -122,13 +123,23 @@ namespace System.Data.SqlServerCe
             return value ?? DBNull.Value;
         }
 
-        private static readonly string[] DateUnits = { "year", "yy", "yyyy", "quarter", "qq", "month", "mm", "m", "dayofyear", "dy", "day", "dd", "d", "week", "wk", "ww", "weekday", "dw", "hour", "hh", "minute", "mi", "n", "second", "ss", "s", "millisecond", "ms" };
+        /// <summary>The date units of DATEADD/DATEPART/DATENAME and their abbreviations, by the unit's full name.</summary>
+        private static readonly Dictionary<string, string> DateUnits = new Dictionary<string, string>
+        {
+            { "year", "year" }, { "yy", "year" }, { "yyyy", "year" }, { "quarter", "quarter" }, { "qq", "quarter" },
+            { "month", "month" }, { "mm", "month" }, { "m", "month" }, { "dayofyear", "dayofyear" }, { "dy", "dayofyear" },
+            { "day", "day" }, { "dd", "day" }, { "d", "day" }, { "week", "week" }, { "wk", "week" }, { "ww", "week" },
+            { "weekday", "weekday" }, { "dw", "weekday" }, { "hour", "hour" }, { "hh", "hour" }, { "minute", "minute" },
+            { "mi", "minute" }, { "n", "minute" }, { "second", "second" }, { "ss", "second" }, { "s", "second" },
+            { "millisecond", "millisecond" }, { "ms", "millisecond" }
+        };
 
         /// <summary>Rewrites what SQLite cannot parse; the rest of the SQL is left as it is.</summary>
         internal static string Rewrite(string sql)
         {
             if (sql == null)
                 return null;
+            string unit;
             sql = Regex.Replace(sql, @"\[dbo\]\.|\bdbo\.", "", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\b(n?varchar|varbinary)\s*\(\s*max\s*\)", "$1", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bInt\s+IDENTITY\s*(\(\s*\d+\s*,\s*\d+\s*\))?", "INTEGER", RegexOptions.IgnoreCase);
@@ -147,7 +158,7 @@ namespace System.Data.SqlServerCe
             // A select item written "NAME = expression," becomes "expression AS NAME,".
             sql = Regex.Replace(sql, @"(?m)^(\s*)([A-Za-z_]\w*)\s*=\s*(\w+\([^()]*\)|\w+)\s*(,?)\s*$", "$1$3 AS $2$4");
             sql = Regex.Replace(sql, @"\b(DATEADD|DATEPART|DATENAME|DATEDIFF)\s*\(\s*(\w+)\s*,", m =>
-                Array.IndexOf(DateUnits, m.Groups[2].Value.ToLowerInvariant()) >= 0 ? m.Groups[1].Value + "('" + m.Groups[2].Value.ToLowerInvariant() + "'," : m.Value, RegexOptions.IgnoreCase);
+                DateUnits.TryGetValue(m.Groups[2].Value.ToLowerInvariant(), out unit) ? m.Groups[1].Value + "('" + unit + "'," : m.Value, RegexOptions.IgnoreCase);
             // T-SQL "update A set A.x = .. from T A where ..": SQLite updates the table under its alias.
             sql = Regex.Replace(sql, @"^\s*update\s+(\w+)\s+set\s+(.*?)\s+from\s+(\w+)\s+\1\s+where\b", m =>
                 "update " + m.Groups[3].Value + " as " + m.Groups[1].Value + " set " + Regex.Replace(m.Groups[2].Value, @"\b" + m.Groups[1].Value + @"\.", "") + " where",

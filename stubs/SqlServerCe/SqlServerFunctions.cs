@@ -113,8 +113,7 @@ namespace System.Data.SqlServerCe
         {
             public override object Invoke(object[] args)
             {
-                var date = ToDate(args[1]);
-                return date.HasValue ? (object)(long)Part(args[0].ToString(), date.Value) : DBNull.Value;
+                return PartOf(args[0].ToString(), args[1]);
             }
         }
 
@@ -129,13 +128,13 @@ namespace System.Data.SqlServerCe
                 int n = Convert.ToInt32(Number(args[1]));
                 switch (args[0].ToString())
                 {
-                    case "year": case "yy": case "yyyy": return SqlCeCommand.ToStorage(date.Value.AddYears(n));
-                    case "quarter": case "qq": return SqlCeCommand.ToStorage(date.Value.AddMonths(3 * n));
-                    case "month": case "mm": case "m": return SqlCeCommand.ToStorage(date.Value.AddMonths(n));
-                    case "week": case "wk": case "ww": return SqlCeCommand.ToStorage(date.Value.AddDays(7 * n));
-                    case "hour": case "hh": return SqlCeCommand.ToStorage(date.Value.AddHours(n));
-                    case "minute": case "mi": case "n": return SqlCeCommand.ToStorage(date.Value.AddMinutes(n));
-                    case "second": case "ss": case "s": return SqlCeCommand.ToStorage(date.Value.AddSeconds(n));
+                    case "year": return SqlCeCommand.ToStorage(date.Value.AddYears(n));
+                    case "quarter": return SqlCeCommand.ToStorage(date.Value.AddMonths(3 * n));
+                    case "month": return SqlCeCommand.ToStorage(date.Value.AddMonths(n));
+                    case "week": return SqlCeCommand.ToStorage(date.Value.AddDays(7 * n));
+                    case "hour": return SqlCeCommand.ToStorage(date.Value.AddHours(n));
+                    case "minute": return SqlCeCommand.ToStorage(date.Value.AddMinutes(n));
+                    case "second": return SqlCeCommand.ToStorage(date.Value.AddSeconds(n));
                     default: return SqlCeCommand.ToStorage(date.Value.AddDays(n));
                 }
             }
@@ -151,8 +150,8 @@ namespace System.Data.SqlServerCe
                     return DBNull.Value;
                 switch (args[0].ToString())
                 {
-                    case "weekday": case "dw": return date.Value.DayOfWeek.ToString();
-                    case "month": case "mm": case "m": return CultureInfo.InvariantCulture.DateTimeFormat.GetMonthName(date.Value.Month);
+                    case "weekday": return date.Value.DayOfWeek.ToString();
+                    case "month": return CultureInfo.InvariantCulture.DateTimeFormat.GetMonthName(date.Value.Month);
                     default: return Part(args[0].ToString(), date.Value).ToString(CultureInfo.InvariantCulture);
                 }
             }
@@ -163,8 +162,7 @@ namespace System.Data.SqlServerCe
         {
             public override object Invoke(object[] args)
             {
-                var date = ToDate(args[0]);
-                return date.HasValue ? (object)(long)date.Value.Year : DBNull.Value;
+                return PartOf("year", args[0]);
             }
         }
 
@@ -173,8 +171,7 @@ namespace System.Data.SqlServerCe
         {
             public override object Invoke(object[] args)
             {
-                var date = ToDate(args[0]);
-                return date.HasValue ? (object)(long)date.Value.Month : DBNull.Value;
+                return PartOf("month", args[0]);
             }
         }
 
@@ -183,8 +180,7 @@ namespace System.Data.SqlServerCe
         {
             public override object Invoke(object[] args)
             {
-                var date = ToDate(args[0]);
-                return date.HasValue ? (object)(long)date.Value.Day : DBNull.Value;
+                return PartOf("day", args[0]);
             }
         }
 
@@ -210,20 +206,27 @@ namespace System.Data.SqlServerCe
             }
         }
 
+        /// <summary>A date's part as an integer, or NULL for a NULL date.</summary>
+        private static object PartOf(string unit, object value)
+        {
+            var date = ToDate(value);
+            return date.HasValue ? (object)(long)Part(unit, date.Value) : DBNull.Value;
+        }
+
         internal static int Part(string unit, DateTime date)
         {
             switch (unit)
             {
-                case "year": case "yy": case "yyyy": return date.Year;
-                case "quarter": case "qq": return (date.Month + 2) / 3;
-                case "month": case "mm": case "m": return date.Month;
-                case "dayofyear": case "dy": return date.DayOfYear;
-                case "day": case "dd": case "d": return date.Day;
-                case "week": case "wk": case "ww": return CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(date, CalendarWeekRule.FirstDay, DayOfWeek.Sunday);
-                case "weekday": case "dw": return (int)date.DayOfWeek + 1;
-                case "hour": case "hh": return date.Hour;
-                case "minute": case "mi": case "n": return date.Minute;
-                case "second": case "ss": case "s": return date.Second;
+                case "year": return date.Year;
+                case "quarter": return (date.Month + 2) / 3;
+                case "month": return date.Month;
+                case "dayofyear": return date.DayOfYear;
+                case "day": return date.Day;
+                case "week": return CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(date, CalendarWeekRule.FirstDay, DayOfWeek.Sunday);
+                case "weekday": return (int)date.DayOfWeek + 1;
+                case "hour": return date.Hour;
+                case "minute": return date.Minute;
+                case "second": return date.Second;
                 default: return date.Millisecond;
             }
         }
