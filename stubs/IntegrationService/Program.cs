@@ -76,12 +76,12 @@ namespace IntegrationServiceStandIn
             XElement operation = request.Root.Element(Soap + "Body").Elements().First();
             string name = operation.Name.LocalName;
             bool allowed = HeaderValue(header, "User") == user && HeaderValue(header, "Password") == password;
+            string key = Child(operation, "Tabela") + "|" + Child(operation, "Clifor");
             XElement result;
 
             if (name == "GetUltExecucaoSucesso")
             {
                 string date;
-                string key = Child(operation, "Tabela") + "|" + Child(operation, "Clifor");
                 result = new XElement(Tempuri + "Result");
                 if (allowed && lastSuccess.TryGetValue(key, out date))
                     result.Value = date;
@@ -95,7 +95,7 @@ namespace IntegrationServiceStandIn
             }
             else if (name == "SetUltExecucaoSucesso")
             {
-                lastSuccess[Child(operation, "Tabela") + "|" + Child(operation, "Clifor")] = Child(operation, "UltExecucao");
+                lastSuccess[key] = Child(operation, "UltExecucao");
                 result = Response("Success", null);
             }
             else

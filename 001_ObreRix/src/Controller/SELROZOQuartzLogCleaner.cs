@@ -11,11 +11,8 @@ namespace ObreRix.Controller
     /// </summary>
     public class SELROZOQuartzLogCleaner : IDisposable
     {
-        private readonly IJobExecutionContext context;
-
         public SELROZOQuartzLogCleaner(IJobExecutionContext context)
         {
-            this.context = context;
         }
 
         public void Start()
