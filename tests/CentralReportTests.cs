@@ -57,12 +57,12 @@ namespace Tests
             }
         }
 
-        private static LojaPedidoProduto Item(string produto, int qtde, decimal preco)
+        internal static LojaPedidoProduto Item(string produto, int qtde, decimal preco)
         {
             return new LojaPedidoProduto { ID = Guid.NewGuid(), Produto = produto, CorProduto = "01", Qtde = qtde, PrecoLiquido = preco, DescontoItem = 0, Cancelado = false };
         }
 
-        private static void Pedido(ModelDataContext db, string numero, string filial, DateTime data, short tipo, bool cancelado, decimal total, params LojaPedidoProduto[] itens)
+        internal static void Pedido(ModelDataContext db, string numero, string filial, DateTime data, short tipo, bool cancelado, decimal total, params LojaPedidoProduto[] itens)
         {
             var id = Guid.NewGuid();
             db.LojaPedidos.InsertOnSubmit(new LojaPedido { ID = id, Pedido = numero, CodFilialOrigem = filial, CodigoCliente = "C1", TabelaOrigem = "LOJA_VENDA", Data = data, TipoPedido = tipo, Cancelado = cancelado, DigitacaoEncerrada = true, ValorTotal = total });
@@ -226,7 +226,7 @@ namespace Tests
             Assert.Equal(3, estoque.GetEstoqueMinimo().Count);
             Assert.Equal(Today.AddDays(-1), estoque.GetPontoPedido().First(e => e.filial == "CENTRO").ULTIMAENTRADA);
         }
-    
+
         [Fact]
         public void VendasMetaSumsNetSalesOfTheTargetBranch()
         {
@@ -240,28 +240,18 @@ namespace Tests
                 foreach (var clifor in new[] { "000001", "000003" })
                     db.Filial.InsertOnSubmit(new Filial { Clifor = clifor, Filial1 = "LOJA " + clifor, Regiao = "SUL", Uf = "", Endereco = "", Cep = "", Bairro = "", Cidade = "", RazaoSocial = "", Cnpj = "" });
                 db.SubmitChanges();
-                Pedido(db, "1", "000003", Today, new LojaPedidoProduto { Qtde = 2, PrecoLiquido = 10m, DescontoItem = 1m }, new LojaPedidoProduto { Qtde = 1, PrecoLiquido = 5m, DescontoItem = 0m, Cancelado = true });
-                Pedido(db, "2", "000001", Today, new LojaPedidoProduto { Qtde = 1, PrecoLiquido = 100m, DescontoItem = 0m });
+                var descontado = ReportDatabase.Item("P1", 2, 10m);
+                descontado.DescontoItem = 1m;
+                var cancelado = ReportDatabase.Item("P1", 1, 5m);
+                cancelado.Cancelado = true;
+                ReportDatabase.Pedido(db, "1", "000003", Today, 1, false, 0m, descontado, cancelado);
+                ReportDatabase.Pedido(db, "2", "000001", Today, 1, false, 0m, ReportDatabase.Item("P1", 1, 100m));
                 db.SubmitChanges();
             }
 
             var vendas = new EvsaVia.biz.BizVendas(meta);
             Assert.Equal(19m, vendas.ObterTotoalVendasMeta(new Meta { Filial = "000003", PeriodoInicio = Today.AddDays(-1), PeriodoFim = Today }));
             Assert.Equal(0m, vendas.ObterTotoalVendasMeta(null));
-        }
-
-        private static void Pedido(ModelDataContext db, string numero, string filial, DateTime data, params LojaPedidoProduto[] itens)
-        {
-            var id = Guid.NewGuid();
-            db.LojaPedidos.InsertOnSubmit(new LojaPedido { ID = id, Pedido = numero, CodFilialOrigem = filial, CodigoCliente = "C1", TabelaOrigem = "LOJA_VENDA", Data = data, TipoPedido = 1, DigitacaoEncerrada = true });
-            foreach (var item in itens)
-            {
-                item.ID = Guid.NewGuid();
-                item.LojaPedido = id;
-                item.Produto = "P1";
-                item.Cancelado = item.Cancelado ?? false;
-            }
-            db.LojaPedidoProduto.InsertAllOnSubmit(itens);
         }
     }
 }
