@@ -154,10 +154,19 @@ namespace Tests
         }
 
         [Fact]
-        public void VendasMensalUltAnoLosesItsRowsToTheMonthOrdering()
+        public void VendasMensalUltAnoRotatesTheMonthsFromTheCurrentOne()
         {
-            // NUMMES does not reach PedidoTotalVenda.NumeroMes, so OrdenarMes keeps no row.
-            Assert.Empty(pedidos.GetVendasMensalUltAno());
+            var database = new ReportDatabase();
+            var mesPassado = Today.AddMonths(-1);
+            using (var db = Central.Open(database.Credential))
+            {
+                ReportDatabase.Pedido(db, "6", "000002", mesPassado, 1, false, 80m, ReportDatabase.Item("P2", 1, 80m));
+                db.SubmitChanges();
+            }
+
+            var rows = new EvsaVia.biz.LojaPedido(database.Credential).GetVendasMensalUltAno();
+            Assert.Equal(new[] { Today.Month, Today.Month, Today.Month, mesPassado.Month }, rows.Select(r => r.NumeroMes).ToArray());
+            Assert.Equal(new[] { "LOJA CENTRO/MARCA A/VERAO/CAMISAS 1069", "LOJA CENTRO/MARCA B/INVERNO/CALCAS 100", "LOJA PRAIA/MARCA B/INVERNO/CALCAS 80" }, Rows(rows.Where(r => r.Filial == "LOJA CENTRO").Concat(new[] { rows.Last() }), Grupos));
         }
 
         [Fact]
@@ -166,6 +175,7 @@ namespace Tests
             var years = pedidos.GetEvolucaoVendasAno(1);
             Assert.Equal(new[] { Today.Year - 1, Today.Year }, years.Select(y => y.Single().Ano).ToArray());
             Assert.Equal(new[] { 70m, 1219m }, years.Select(y => y.Single().Total).ToArray());
+            Assert.Equal(new[] { 1, Today.Month }, years.Select(y => y.Single().NumeroMes).ToArray());
         }
 
         [Fact]
@@ -230,15 +240,15 @@ namespace Tests
         [Fact]
         public void VendasMetaSumsNetSalesOfTheTargetBranch()
         {
-            // The region filter compares Filial.Regiao with the target's region Guid and Filial.Uf
-            // with '' (RegiaoUF left empty), so only branches without UF count.
+            // The region clause compares Filial.Regiao with the target's region Guid, so only the
+            // state (Filial.Uf, '' without one) selects branches.
             var meta = Central.NewCredential();
             using (var db = Central.Open(meta))
             {
                 db.Regiao.InsertOnSubmit(new Regiao { ID = Guid.NewGuid(), Regiao1 = "SUL", Ativo = true });
                 db.Produto.InsertOnSubmit(new Produto { Produto1 = "P1", Grife = "MARCA A" });
-                foreach (var clifor in new[] { "000001", "000003" })
-                    db.Filial.InsertOnSubmit(new Filial { Clifor = clifor, Filial1 = "LOJA " + clifor, Regiao = "SUL", Uf = "", Endereco = "", Cep = "", Bairro = "", Cidade = "", RazaoSocial = "", Cnpj = "" });
+                foreach (var clifor in new[] { "000001", "000003", "000004MG", "000005MG", "000006PR" })
+                    db.Filial.InsertOnSubmit(new Filial { Clifor = clifor.Substring(0, 6), Filial1 = "LOJA " + clifor, Regiao = "SUL", Uf = clifor.Substring(6), Endereco = "", Cep = "", Bairro = "", Cidade = "", RazaoSocial = "", Cnpj = "" });
                 db.SubmitChanges();
                 var descontado = ReportDatabase.Item("P1", 2, 10m);
                 descontado.DescontoItem = 1m;
@@ -246,12 +256,18 @@ namespace Tests
                 cancelado.Cancelado = true;
                 ReportDatabase.Pedido(db, "1", "000003", Today, 1, false, 0m, descontado, cancelado);
                 ReportDatabase.Pedido(db, "2", "000001", Today, 1, false, 0m, ReportDatabase.Item("P1", 1, 100m));
+                ReportDatabase.Pedido(db, "3", "000004", Today, 1, false, 0m, ReportDatabase.Item("P1", 3, 20m));
+                ReportDatabase.Pedido(db, "4", "000005", Today, 1, false, 0m, ReportDatabase.Item("P1", 1, 7m));
+                ReportDatabase.Pedido(db, "5", "000006", Today, 1, false, 0m, ReportDatabase.Item("P1", 1, 1000m));
                 db.SubmitChanges();
             }
 
             var vendas = new EvsaVia.biz.BizVendas(meta);
             Assert.Equal(19m, vendas.ObterTotoalVendasMeta(new Meta { Filial = "000003", PeriodoInicio = Today.AddDays(-1), PeriodoFim = Today }));
             Assert.Equal(0m, vendas.ObterTotoalVendasMeta(null));
+            // MG: 3 x 20 at 000004 plus 1 x 7 at 000005.
+            Assert.Equal(67m, vendas.ObterTotoalVendasMeta(new Meta { RegiaoUF = new RegiaoUF { UF = "MG" }, PeriodoInicio = Today, PeriodoFim = Today }));
+            Assert.Equal(67m, vendas.ObterTotoalVendasMeta(new Meta { RegiaoPais = Guid.NewGuid(), RegiaoUF = new RegiaoUF { UF = "MG" }, PeriodoInicio = Today, PeriodoFim = Today }));
         }
     }
 }

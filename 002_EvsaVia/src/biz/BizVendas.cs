@@ -48,12 +48,12 @@ namespace EvsaVia.biz
             {
                 // {{0}} is escaped here so it survives string.Format as {0} for ExecuteQuery.
                 sql.Append(string.Format("and (d.Regiao = '{0}' or d.Uf = {{0}})", meta.RegiaoPais));
-                uf = meta.RegiaoUF;
+                uf = meta.RegiaoUF.UF;
             }
             else if (!meta.RegiaoPais.HasValue && meta.RegiaoUF != null)
             {
                 sql.Append(string.Format("and (d.Regiao = '{0}' or d.Uf = {{0}})", string.Empty));
-                uf = meta.RegiaoUF;
+                uf = meta.RegiaoUF.UF;
             }
             else
                 sql.Append(string.Format("and (d.Regiao = '{0}' or d.Uf = {{0}})", meta.RegiaoPais));

@@ -23,6 +23,10 @@ namespace EvsaVia.biz
         public string Linha { get; set; }
         public string SemanaStr { get; set; }
         public int NumeroMes { get; set; }
+        /// <summary>
+        /// The reports' SQL selects the month number as NUMMES; it is kept in NumeroMes.
+        /// </summary>
+        public int NumMes { get { return NumeroMes; } set { NumeroMes = value; } }
         public decimal TicketMedio { get; set; }        
         public int Qtde { get; set; }
         /// <summary>
