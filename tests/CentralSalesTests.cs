@@ -123,6 +123,26 @@ namespace Tests
         }
 
         [Fact]
+        public void ImportedItemsWithoutNumberAreNumberedWhenTheOrderIsSavedAgain()
+        {
+            var biz = new EvsaVia.biz.LojaPedido(credential);
+            biz.SalvarPedido(new List<EvsaVia.model.LojaPedido> { new EvsaVia.model.LojaPedido { Pedido = "300", CodFilialOrigem = "000001", TipoPedido = 1, CodigoCliente = "C1", TabelaOrigem = "LOJA_VENDA", Data = new DateTime(2026, 3, 1) } });
+            var importados = new List<entity.LojaPedidoProduto> { Item(0, "B1", 1, 10m), Item(0, "B2", 2, 10.25m) };
+            importados.ForEach(i => { i.Pedido = "300"; i.CodFilialOrigem = "000001"; });
+            new EvsaVia.biz.LojaPedidoProduto(credential).Salvar(importados);
+            biz.Salvar(Pedido("300", Item(1, "B1", 1, 10m), Item(2, "B2", 2, 10.25m)));
+
+            using (var db = Central.Open(credential))
+            {
+                var pedido = db.LojaPedidos.Single();
+                Assert.Equal(30.5m, pedido.ValorTotal);
+                Assert.Equal(new[] { "B1 1", "B2 2" }, db.LojaPedidoProduto.AsEnumerable().OrderBy(p => p.CodigoBarra).Select(p => p.CodigoBarra + " " + p.Item).ToArray());
+                Assert.Equal(pedido.ID, db.LojaPedidoPgto.Single().LojaPedido);
+                Assert.Equal(pedido.ID, db.LojaPedidoVendedor.Single().LojaPedido);
+            }
+        }
+
+        [Fact]
         public void InvoiceKeepsItsAccessKeyAndCancellationXml()
         {
             var nota = new entity.LojaNotaFiscal { Filial = "LOJA 1", Numero = "55", Serie = "1", Modelo = "65", IDEquipamento = 3, Emissao = new DateTime(2026, 3, 1), ValorTotal = 12.5m, Status = 100, XML = "<infNFe Id=\"NFe" + new string('7', 44) + "\">", XMLCancelamento = "<cancel/>" };

@@ -134,6 +134,9 @@ namespace System.Data.SqlServerCe
             { "millisecond", "millisecond" }, { "ms", "millisecond" }
         };
 
+        /// <summary>The declared type of decimal columns: REAL affinity, read back as decimal.</summary>
+        internal const string DecimalType = "DECIMAL_REAL";
+
         /// <summary>Rewrites what SQLite cannot parse; the rest of the SQL is left as it is.</summary>
         internal static string Rewrite(string sql)
         {
@@ -149,9 +152,9 @@ namespace System.Data.SqlServerCe
             // ISNULL and LEFT are SQLite keywords: ISNULL is IFNULL there, LEFT a registered function.
             sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bLEFT\s*\(", "LEFT_TEXT(", RegexOptions.IgnoreCase);
-            // Decimal columns are declared REAL, so that division over them is not integer division.
+            // Decimal columns get REAL affinity, so that division over them is not integer division.
             if (Regex.IsMatch(sql, @"^\s*(--[^\n]*\n\s*)*CREATE\s+TABLE", RegexOptions.IgnoreCase))
-                sql = Regex.Replace(sql, @"\b(decimal|numeric|money)\b(\s*\(\s*\d+\s*(,\s*\d+\s*)?\))?", "REAL", RegexOptions.IgnoreCase);
+                sql = Regex.Replace(sql, @"\b(decimal|numeric|money)\b(\s*\(\s*\d+\s*(,\s*\d+\s*)?\))?", DecimalType, RegexOptions.IgnoreCase);
             // "GETDATE()-n" is n days back; "+" beside a text literal joins strings.
             sql = Regex.Replace(sql, @"\bGETDATE\(\)\s*-\s*(\d+)", "DATEADD('day', -$1, GETDATE())", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\+\s*(?=')|(?<=')\s*\+", " || ");

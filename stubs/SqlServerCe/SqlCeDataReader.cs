@@ -23,12 +23,19 @@ namespace System.Data.SqlServerCe
             // convert is read as stored.
             try
             {
-                return inner.GetValue(ordinal);
+                var value = inner.GetValue(ordinal);
+                return value is double && IsDecimal(ordinal) ? Math.Round((decimal)(double)value, 10) : value;
             }
             catch (FormatException)
             {
                 return inner.GetString(ordinal);
             }
+        }
+
+        /// <summary>Whether the column is declared decimal, numeric or money, which SQL Server reads as decimal.</summary>
+        private bool IsDecimal(int ordinal)
+        {
+            return inner.GetDataTypeName(ordinal) == SqlCeCommand.DecimalType;
         }
 
         private IConvertible Convertible(int ordinal)
@@ -133,7 +140,7 @@ namespace System.Data.SqlServerCe
 
         public override Type GetFieldType(int ordinal)
         {
-            return inner.GetFieldType(ordinal);
+            return IsDecimal(ordinal) ? typeof(decimal) : inner.GetFieldType(ordinal);
         }
 
         public override string GetName(int ordinal)
@@ -148,7 +155,11 @@ namespace System.Data.SqlServerCe
 
         public override DataTable GetSchemaTable()
         {
-            return inner.GetSchemaTable();
+            var table = inner.GetSchemaTable();
+            foreach (DataRow row in table.Rows)
+                if (SqlCeCommand.DecimalType.Equals(row["DataTypeName"]))
+                    row["DataType"] = typeof(decimal);
+            return table;
         }
 
         public override IEnumerator GetEnumerator()
