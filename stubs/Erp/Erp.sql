@@ -1,5 +1,6 @@
--- Stand-in for the store ERP database (see README): only the tables and columns that
--- 001_ObreRix reads. Plain DDL, run by the SQL Server stand-in (stubs/SqlServerCe) on a new file.
+-- Stand-in for the store ERP database (see README): the tables that 001_ObreRix reads, with the
+-- columns it reads; ADMINISTRADORAS_CARTAO keeps all the columns of its model. Plain DDL, run by
+-- the SQL Server stand-in (stubs/SqlServerCe) on a new file.
 
 CREATE TABLE FLASH_PARAMETER (
     PARAMETER VARCHAR(100) NOT NULL,

@@ -15,7 +15,8 @@ namespace ObreRix.Core
         public static String FilialPedido { get { return "0001"; } }
 
         /// <summary>
-        /// Always returns null, so every lookup built on it yields null.
+        /// The VALUE of the ERP's FLASH_PARAMETER row of that name, read on each call; null when
+        /// there is no such row.
         /// </summary>
         public static string GetParameter(string name)
         {

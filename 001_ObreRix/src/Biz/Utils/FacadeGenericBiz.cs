@@ -3,6 +3,7 @@ namespace ObreRix.Biz.Utils
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.ServiceModel;
     using ObreRix.Core;
     using ObreRix.IntegrationService;
     using ObreRix.Model;
@@ -22,17 +23,22 @@ namespace ObreRix.Biz.Utils
             this.connectionStringERP = connectionStringERP;
         }
 
+        /// <summary>
+        /// The record type's web-service client, made once: Mono builds a client's configuration and
+        /// XML serializers again for each new client, and fails or crashes when several jobs do so
+        /// at once.
+        /// </summary>
+        private static IntegrationServiceSoapClient client;
+
         public void Processar()
         {
             DateTime inicio = DateTime.Now;
             String table = biz.GetTableName();
-            IntegrationServiceSoapClient client = null;
             try
             {
                 var credentials = Core.Credentials.GetCredentials();
-                client = new IntegrationServiceSoapClient();
                 // With no success yet, every row goes.
-                DateTime last = client.GetUltExecucaoSucesso(credentials, table, credentials.Filial) ?? new DateTime(1900, 1, 1);
+                DateTime last = WebService(c => c.GetUltExecucaoSucesso(credentials, table, credentials.Filial)) ?? new DateTime(1900, 1, 1);
 
                 List<T> rows;
                 using (var db = new LinxDataContext(connectionStringERP))
@@ -41,7 +47,7 @@ namespace ObreRix.Biz.Utils
                 bool allSent = true;
                 foreach (T row in rows)
                 {
-                    WSResponse answer = biz.Send(row, client, credentials);
+                    WSResponse answer = WebService(c => biz.Send(row, c, credentials));
                     if (answer.Status != Status.Success)
                     {
                         allSent = false;
@@ -52,16 +58,26 @@ namespace ObreRix.Biz.Utils
 
                 // A refused row keeps the date, so it goes again on the next run.
                 if (allSent)
-                    client.SetUltExecucaoSucesso(credentials, table, credentials.Filial, inicio);
+                    WebService(c => c.SetUltExecucaoSucesso(credentials, table, credentials.Filial, inicio));
             }
             catch (Exception exception)
             {
                 Logger.GenerateLog(exception);
             }
-            finally
+        }
+
+        /// <summary>One call to the web service; the jobs call it one at a time. A faulted client is replaced.</summary>
+        private static TResult WebService<TResult>(Func<IntegrationServiceSoapClient, TResult> call)
+        {
+            lock (typeof(IntegrationServiceSoapClient))
             {
-                if (client != null)
-                    client.Abort();
+                if (client == null || client.State == CommunicationState.Faulted)
+                {
+                    if (client != null)
+                        client.Abort();
+                    client = new IntegrationServiceSoapClient();
+                }
+                return call(client);
             }
         }
     }
