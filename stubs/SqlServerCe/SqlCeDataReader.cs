@@ -24,7 +24,7 @@ namespace System.Data.SqlServerCe
             try
             {
                 var value = inner.GetValue(ordinal);
-                return value is double && IsDecimal(ordinal) ? Math.Round((decimal)(double)value, 10) : value;
+                return value is double && IsDecimal(ordinal) ? FromReal((double)value) : value;
             }
             catch (FormatException)
             {
@@ -36,6 +36,12 @@ namespace System.Data.SqlServerCe
         private bool IsDecimal(int ordinal)
         {
             return inner.GetDataTypeName(ordinal) == SqlCeCommand.DecimalType;
+        }
+
+        /// <summary>A stored real as decimal, rounded to 10 places so that the binary fraction's noise goes.</summary>
+        private static decimal FromReal(double value)
+        {
+            return Math.Round((decimal)value, 10);
         }
 
         private IConvertible Convertible(int ordinal)
@@ -69,7 +75,7 @@ namespace System.Data.SqlServerCe
         public override decimal GetDecimal(int ordinal)
         {
             var value = GetValue(ordinal);
-            return value is double ? Math.Round((decimal)(double)value, 10) : Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+            return value is double ? FromReal((double)value) : Convert.ToDecimal(value, CultureInfo.InvariantCulture);
         }
 
         public override double GetDouble(int ordinal)
