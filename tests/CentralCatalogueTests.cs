@@ -41,6 +41,8 @@ namespace Tests
             produto.SalvarProdutoGrife(new entity.ProdutoGrife { CodGrife = "G1", Grife = "Marca" });
             produto.SalvarProdutoGrife(new entity.ProdutoGrife { CodGrife = "G1", Grife = "Marca nova" });
             produto.SalvarProdutoGrupo(new entity.ProdutoGrupo { Codigo = "01", GrupoProduto = "CAMISAS", ProdutoSubGrupo = new List<entity.ProdutoSubGrupo> { new entity.ProdutoSubGrupo { Codigo = "01", SubGrupo = "MANGA", GrupoProduto = "CAMISAS" } } });
+            // Saved again with a subgroup that names no group: it stays one subgroup of this group.
+            produto.SalvarProdutoGrupo(new entity.ProdutoGrupo { Codigo = "01", GrupoProduto = "CAMISAS", ProdutoSubGrupo = new List<entity.ProdutoSubGrupo> { new entity.ProdutoSubGrupo { Codigo = "01", SubGrupo = "MANGA" } } });
             new EvsaVia.biz.ProdutoSubGrupo(credential).Salvar(new List<entity.ProdutoSubGrupo> { new entity.ProdutoSubGrupo { Codigo = "02", SubGrupo = "REGATA", GrupoProduto = "CAMISAS" } });
             var colecao = new EvsaVia.biz.Colecao(credential);
             colecao.Salvar(new entity.Colecao { CodColecao = "C1", DescColecao = "Verao" });

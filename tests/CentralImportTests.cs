@@ -107,9 +107,20 @@ namespace Tests
         public void LojaPedidoPgto()
         {
             new EvsaVia.Import.LojaPedido(credential).ImportFile(File(Pedidos));
-            new EvsaVia.Import.LojaPedidoPgto(credential).ImportFile(File("0001|341|cmc|01|000001|123|T1|01|100|C|10,50|0", "0001|341|cmc|01|000001|123|T2|02|100|C|10.25|1.00"));
+            // Amounts are read the same under a culture with comma decimals; a payment of an order
+            // not stored is skipped.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+            try
+            {
+                new EvsaVia.Import.LojaPedidoPgto(credential).ImportFile(File("0001|341|cmc|01|000001|123|T1|01|100|C|10,50|0", "0001|341|cmc|01|000001|123|T2|02|100|C|10.25|1.00", "0001|341|cmc|01|000001|123|T3|01|999|C|7,00|0"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            }
             using (var db = Central.Open(credential))
             {
+                Assert.Equal(2, db.LojaPedidoPgto.Count());
                 var id = db.LojaPedidos.Single(p => p.Pedido == "100").ID;
                 Assert.Equal(new[] { 10.25m, 10.5m }, db.LojaPedidoPgto.Where(p => p.LojaPedido == id).Select(p => p.Valor).OrderBy(v => v).ToArray());
             }

@@ -23,9 +23,10 @@ namespace Tests
             Assert.Equal(new DateTime(2026, 1, 1, 8, 0, 0), Log.GetUltExecucaoSucesso(credential, "Cliente", "000001"));
             Assert.Equal(new DateTime(2026, 2, 1, 9, 30, 0), Log.GetUltExecucaoSucesso(credential, "Cliente", "000002"));
 
-            log.SetDataSincronizacao("Cliente", new DateTime(2026, 3, 1), "000003");
+            log.SetDataSincronizacao("Cliente", new DateTime(2026, 3, 1), "000001");
+            log.SetDataSincronizacao("Cliente", new DateTime(2026, 4, 1), "000003");
             Log.SetUltExecucaoSucesso(credential, "Filial", new DateTime(2026, 3, 1), null);
-            Assert.Contains(new DateTime(2026, 3, 1), log.Query().Select(l => l.LastSuccessExec).ToList());
+            Assert.Equal(new DateTime[] { new DateTime(2026, 2, 1, 9, 30, 0), new DateTime(2026, 3, 1) }, log.Query().Select(l => l.LastSuccessExec).ToList().OrderBy(d => d));
             Assert.Null(Log.GetUltExecucaoSucesso(credential, "Filial", null));
             Assert.NotNull(Log.GetUltExecucaoSucesso(credential, "Cliente", ""));
         }

@@ -49,6 +49,7 @@ namespace Tests
                 db.Estoque.InsertAllOnSubmit(new[]
                 {
                     new Estoque { Filial = "CENTRO", Produto = "P1", CorProduto = "01", Estoque1 = 5, UltimaEntrada = Today.AddDays(-1), UltimaSaida = Today },
+                    new Estoque { Filial = "CENTRO", Produto = "P1", CorProduto = "02", Estoque1 = 3, UltimaEntrada = Today.AddDays(-1), UltimaSaida = Today },
                     new Estoque { Filial = "CENTRO", Produto = "P2", CorProduto = "01", Estoque1 = 0, UltimaEntrada = Today.AddDays(-1), UltimaSaida = Today },
                     new Estoque { Filial = "PRAIA", Produto = "P2", CorProduto = "01", Estoque1 = 7, UltimaEntrada = Today.AddDays(-10), UltimaSaida = Today }
                 });
@@ -166,7 +167,7 @@ namespace Tests
 
             var rows = new EvsaVia.biz.LojaPedido(database.Credential).GetVendasMensalUltAno();
             Assert.Equal(new[] { Today.Month, Today.Month, Today.Month, mesPassado.Month }, rows.Select(r => r.NumeroMes).ToArray());
-            Assert.Equal(new[] { "LOJA CENTRO/MARCA A/VERAO/CAMISAS 1069", "LOJA CENTRO/MARCA B/INVERNO/CALCAS 100", "LOJA PRAIA/MARCA B/INVERNO/CALCAS 80" }, Rows(rows.Where(r => r.Filial == "LOJA CENTRO").Concat(new[] { rows.Last() }), Grupos));
+            Assert.Equal(new[] { "LOJA CENTRO/MARCA A/VERAO/CAMISAS 1029", "LOJA CENTRO/MARCA B/INVERNO/CALCAS 40", "LOJA PRAIA/MARCA B/INVERNO/CALCAS 80" }, Rows(rows.Where(r => r.Filial == "LOJA CENTRO").Concat(new[] { rows.Last() }), Grupos));
         }
 
         [Fact]
@@ -174,7 +175,7 @@ namespace Tests
         {
             var years = pedidos.GetEvolucaoVendasAno(1);
             Assert.Equal(new[] { Today.Year - 1, Today.Year }, years.Select(y => y.Single().Ano).ToArray());
-            Assert.Equal(new[] { 70m, 1219m }, years.Select(y => y.Single().Total).ToArray());
+            Assert.Equal(new[] { 70m, 1119m }, years.Select(y => y.Single().Total).ToArray());
             Assert.Equal(new[] { 1, Today.Month }, years.Select(y => y.Single().NumeroMes).ToArray());
         }
 
@@ -182,10 +183,19 @@ namespace Tests
         public void VendasUltDiasAndUltSemanasSumEachItemLine()
         {
             var dias = pedidos.GetVendasUltDias();
-            Assert.Equal(1219m, dias.Sum(r => r.Total));
+            Assert.Equal(1119m, dias.Sum(r => r.Total));
             Assert.All(dias, r => Assert.Equal(Today.DayOfWeek.ToString(), r.NomeDia));
             Assert.All(dias, r => Assert.Equal(Today.Day, r.Dia));
-            Assert.Equal(1169m, pedidos.GetVendasUltSemanas().Where(r => r.Filial == "LOJA CENTRO").Sum(r => r.Total));
+            Assert.Equal(1069m, pedidos.GetVendasUltSemanas().Where(r => r.Filial == "LOJA CENTRO").Sum(r => r.Total));
+
+            // An order of last year's same weeks stays out.
+            var database = new ReportDatabase();
+            using (var db = Central.Open(database.Credential))
+            {
+                ReportDatabase.Pedido(db, "6", "000001", Today.AddDays(-378), 1, false, 500m, ReportDatabase.Item("P1", 1, 500m));
+                db.SubmitChanges();
+            }
+            Assert.Equal(1069m, new EvsaVia.biz.LojaPedido(database.Credential).GetVendasUltSemanas().Where(r => r.Filial == "LOJA CENTRO").Sum(r => r.Total));
         }
 
         [Fact]
@@ -212,10 +222,10 @@ namespace Tests
         [Fact]
         public void VendasRedeLojaGroupsByChainAndLine()
         {
-            Assert.Equal(new[] { "LOJA CENTRO/REDE UM/BASICA 1069", "LOJA CENTRO/REDE UM/NAO INFORMADO 100", "LOJA PRAIA/REDE DOIS/NAO INFORMADO 50" }, Rows(pedidos.GetVendasRedeLoja(Today, Today), r => r.Filial + "/" + r.RedeLoja + "/" + r.Linha));
+            Assert.Equal(new[] { "LOJA CENTRO/REDE UM/BASICA 1029", "LOJA CENTRO/REDE UM/NAO INFORMADO 40", "LOJA PRAIA/REDE DOIS/NAO INFORMADO 50" }, Rows(pedidos.GetVendasRedeLoja(Today, Today), r => r.Filial + "/" + r.RedeLoja + "/" + r.Linha));
             var comparativo = pedidos.GetVendasRedeLojaComparativo();
             Assert.Equal(70m, comparativo.Single(r => r.Ano == (Today.Year - 1).ToString()).TotalAno1);
-            Assert.Equal(1219m, comparativo.Where(r => r.Ano == Today.Year.ToString()).Sum(r => r.TotalAno2));
+            Assert.Equal(1119m, comparativo.Where(r => r.Ano == Today.Year.ToString()).Sum(r => r.TotalAno2));
         }
 
         [Fact]
@@ -231,7 +241,7 @@ namespace Tests
         public void StockReportsJoinBranchesProductsAndRegions()
         {
             Assert.Equal(new[] { "CENTRO P1 5 2", "CENTRO P2 0 1", "PRAIA P2 7 1" }, estoque.GetEstoqueVenda().Select(e => e.Filial + " " + e.Produto + " " + e.Estoque + " " + e.Vendido).OrderBy(e => e).ToArray());
-            Assert.Equal(new[] { "CENTRO P1 5 MARCA A", "CENTRO P2 0 MARCA B", "PRAIA P2 7 MARCA B" }, estoque.GetEstoqueProduto().Select(e => e.filial + " " + e.PRODUTO + " " + e.ESTOQUE + " " + e.Grife).OrderBy(e => e).ToArray());
+            Assert.Equal(new[] { "CENTRO P1 8 MARCA A", "CENTRO P2 0 MARCA B", "PRAIA P2 7 MARCA B" }, estoque.GetEstoqueProduto().Select(e => e.filial + " " + e.PRODUTO + " " + e.ESTOQUE + " " + e.Grife).OrderBy(e => e).ToArray());
             Assert.Equal(new[] { "CENTRO P1 SUL", "PRAIA P2 NORTE" }, estoque.GetEstoqueRegiao().Select(e => e.filial + " " + e.PRODUTO + " " + e.Regiao).OrderBy(e => e).ToArray());
             Assert.Equal(3, estoque.GetEstoqueMinimo().Count);
             Assert.Equal(Today.AddDays(-1), estoque.GetPontoPedido().First(e => e.filial == "CENTRO").ULTIMAENTRADA);
@@ -240,15 +250,15 @@ namespace Tests
         [Fact]
         public void VendasMetaSumsNetSalesOfTheTargetBranch()
         {
-            // The region clause compares Filial.Regiao with the target's region Guid, so only the
-            // state (Filial.Uf, '' without one) selects branches.
+            // A target selects branches by region (Regiao's ID), by state (Filial.Uf) or by neither.
             var meta = Central.NewCredential();
+            var sul = new Regiao { ID = Guid.NewGuid(), Regiao1 = "SUL", Ativo = true };
             using (var db = Central.Open(meta))
             {
-                db.Regiao.InsertOnSubmit(new Regiao { ID = Guid.NewGuid(), Regiao1 = "SUL", Ativo = true });
+                db.Regiao.InsertAllOnSubmit(new[] { sul, new Regiao { ID = Guid.NewGuid(), Regiao1 = "NORTE", Ativo = true } });
                 db.Produto.InsertOnSubmit(new Produto { Produto1 = "P1", Grife = "MARCA A" });
                 foreach (var clifor in new[] { "000001", "000003", "000004MG", "000005MG", "000006PR" })
-                    db.Filial.InsertOnSubmit(new Filial { Clifor = clifor.Substring(0, 6), Filial1 = "LOJA " + clifor, Regiao = "SUL", Uf = clifor.Substring(6), Endereco = "", Cep = "", Bairro = "", Cidade = "", RazaoSocial = "", Cnpj = "" });
+                    db.Filial.InsertOnSubmit(new Filial { Clifor = clifor.Substring(0, 6), Filial1 = "LOJA " + clifor, Regiao = clifor.EndsWith("PR") ? "NORTE" : "SUL", Uf = clifor.Substring(6), Endereco = "", Cep = "", Bairro = "", Cidade = "", RazaoSocial = "", Cnpj = "" });
                 db.SubmitChanges();
                 var descontado = ReportDatabase.Item("P1", 2, 10m);
                 descontado.DescontoItem = 1m;
@@ -268,6 +278,9 @@ namespace Tests
             // MG: 3 x 20 at 000004 plus 1 x 7 at 000005.
             Assert.Equal(67m, vendas.ObterTotoalVendasMeta(new Meta { RegiaoUF = new RegiaoUF { UF = "MG" }, PeriodoInicio = Today, PeriodoFim = Today }));
             Assert.Equal(67m, vendas.ObterTotoalVendasMeta(new Meta { RegiaoPais = Guid.NewGuid(), RegiaoUF = new RegiaoUF { UF = "MG" }, PeriodoInicio = Today, PeriodoFim = Today }));
+            // Every branch but 000006 (NORTE) is in SUL; no region counts them all.
+            Assert.Equal(186m, vendas.ObterTotoalVendasMeta(new Meta { RegiaoPais = sul.ID, PeriodoInicio = Today, PeriodoFim = Today }));
+            Assert.Equal(1186m, vendas.ObterTotoalVendasMeta(new Meta { PeriodoInicio = Today, PeriodoFim = Today }));
         }
     }
 }

@@ -161,6 +161,17 @@ namespace Tests
             }
             nota.IDEquipamento = null;
             Assert.False(biz.SalvarXMLCancelamento(nota));
+
+            // The bulk save keeps the cancellation XML of a new invoice, and updates one found by ID.
+            var lote = new entity.LojaNotaFiscal { Filial = "LOJA 1", Numero = "56", Serie = "1", Modelo = "65", Emissao = new DateTime(2026, 3, 1), ValorTotal = 5m, Status = 100, XMLCancelamento = "<cancel/>" };
+            biz.Salvar(new List<entity.LojaNotaFiscal> { lote });
+            using (var db = Central.Open(credential))
+                lote.ID = db.LojaNotaFiscals.Single(n => n.Numero == "56" && n.XmlCancelamento == "<cancel/>").ID;
+            lote.ValorTotal = 6m;
+            lote.XMLCancelamento = "<cancel2/>";
+            biz.Salvar(new List<entity.LojaNotaFiscal> { lote });
+            using (var db = Central.Open(credential))
+                Assert.Equal("6 <cancel2/>", db.LojaNotaFiscals.Where(n => n.Numero == "56").ToList().Select(n => n.ValorTotal.ToString("0.##") + " " + n.XmlCancelamento).Single());
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using EvsaVia.entity;
 using EvsaVia.core;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -47,8 +48,8 @@ namespace EvsaVia.Import
                     string[] array = line.Split('|');
 
                     // This needs 12 fields. Valor and ValorCancelado have commas turned into dots
-                    // before decimal.Parse, so "12,50" becomes "12.50". How that string is then
-                    // read still depends on the current culture.
+                    // before decimal.Parse, so "12,50" becomes "12.50", read with the dot as the
+                    // decimal separator whatever the current culture.
                     entity.LojaPedidoPgto pedidoPgto = new entity.LojaPedidoPgto
                     {
                         Agencia = array[0],
@@ -61,8 +62,8 @@ namespace EvsaVia.Import
                         Parcela = array[7],
                         Pedido = array[8].Replace('|', ' '),
                         TipoPgto = array[9],
-                        Valor = Decimal.Parse(array[10].Replace(',', '.')),
-                        ValorCancelado = Decimal.Parse(array[11].Replace(',', '.'))
+                        Valor = Decimal.Parse(array[10].Replace(',', '.'), CultureInfo.InvariantCulture),
+                        ValorCancelado = Decimal.Parse(array[11].Replace(',', '.'), CultureInfo.InvariantCulture)
                     };
 
                     listLojaPedidoPgto.Add(pedidoPgto);

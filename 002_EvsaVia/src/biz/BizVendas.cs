@@ -42,12 +42,12 @@ namespace EvsaVia.biz
                 sql.Append(string.Format("and a.CodFilialOrigem = '{0}'", meta.Filial));
 
             // uf fills the {0} placeholder that ExecuteQuery turns into a parameter, and it is
-            // passed on every branch.
+            // passed on every branch. The country region is matched on the joined Regiao's ID.
             object uf = string.Empty;
             if (meta.RegiaoPais.HasValue && meta.RegiaoUF != null)
             {
                 // {{0}} is escaped here so it survives string.Format as {0} for ExecuteQuery.
-                sql.Append(string.Format("and (d.Regiao = '{0}' or d.Uf = {{0}})", meta.RegiaoPais));
+                sql.Append(string.Format("and (e.ID = '{0}' or d.Uf = {{0}})", meta.RegiaoPais));
                 uf = meta.RegiaoUF.UF;
             }
             else if (!meta.RegiaoPais.HasValue && meta.RegiaoUF != null)
@@ -55,8 +55,9 @@ namespace EvsaVia.biz
                 sql.Append(string.Format("and (d.Regiao = '{0}' or d.Uf = {{0}})", string.Empty));
                 uf = meta.RegiaoUF.UF;
             }
-            else
-                sql.Append(string.Format("and (d.Regiao = '{0}' or d.Uf = {{0}})", meta.RegiaoPais));
+            // With neither region nor state, no region filter applies.
+            else if (meta.RegiaoPais.HasValue)
+                sql.Append(string.Format("and (e.ID = '{0}' or d.Uf = {{0}})", meta.RegiaoPais));
                 
 
 

@@ -20,8 +20,8 @@ namespace EvsaVia.biz
         }
 
         /// <summary>
-        /// Finds the customer by CodigoCliente, then by the raw CPF if none is found. An existing
-        /// row is updated and a new one is inserted with a fresh Guid.
+        /// Finds the customer by CodigoCliente, then by the CPF if none is found. An existing row
+        /// is updated and a new one is inserted with a fresh Guid.
         /// </summary>
         public void Salvar(EvsaVia.entity.Cliente cliente)
         {
@@ -30,11 +30,10 @@ namespace EvsaVia.biz
                 model.Cliente clienteModel = null;
 
                 clienteModel = db.Cliente.FirstOrDefault(a => a.CodigoCliente.Equals(cliente.CodigoCliente));
-                // The CPF lookup uses the formatted input, while saved CPFs are stripped of '.',
-                // '/' and '-', so a formatted CPF may not match.
+                // Saved CPFs are stripped of '.', '/' and '-', and so is the one looked up.
                 if (clienteModel == null && !string.IsNullOrWhiteSpace(cliente.cpf))
                 {
-                    clienteModel = db.Cliente.FirstOrDefault(a => a.CPF.Equals(cliente.cpf));
+                    clienteModel = db.Cliente.FirstOrDefault(a => a.CPF.Equals(cliente.cpf.Replace(".", "").Replace("/", "").Replace("-", "")));
                 }
                 if (clienteModel != null)
                 {

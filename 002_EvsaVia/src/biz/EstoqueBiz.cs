@@ -154,14 +154,14 @@ namespace EvsaVia.biz
         }
 
         /// <summary>
-        /// A.ESTOQUE is in the GROUP BY, so sum(A.ESTOQUE) adds only rows with the same quantity.
+        /// sum(A.ESTOQUE) adds the stock of every colour of a product in a branch.
         /// </summary>
         public List<EstoqueProduto> GetEstoqueProduto()
         {
             var sql = @"SELECT rtrim(A.FILIAL) filial, A.ULTIMAENTRADA, sum(A.ESTOQUE) estoque, A.PRODUTO, E.GRUPO, e.Colecao, e.Grife, e.Grade, e.DescProduto FROM ESTOQUE A(NOLOCK)
                                 join FILIAL B (NOLOCK)ON A.FILIAL = B.APELIDO
                                 join PRODUTO E (NOLOCK) ON a.PRODUTO = E.PRODUTO
-                            GROUP BY A.FILIAL,  A.ULTIMAENTRADA, A.ESTOQUE, A.PRODUTO, E.GRUPO, e.Colecao, 
+                            GROUP BY A.FILIAL,  A.ULTIMAENTRADA, A.PRODUTO, E.GRUPO, e.Colecao, 
                             e.Grife, e.Grade, e.DescProduto";
 
             using (ModelDataContext db = new ModelDataContext(this.credential))
@@ -183,7 +183,7 @@ namespace EvsaVia.biz
                                     join RegiaoUF h on B.Uf = h.UF 
                                     join Regiao i on i.ID = h.RegiaoID
                             where a.estoque > 0
-                            GROUP BY A.FILIAL,  A.ULTIMAENTRADA, A.ESTOQUE, A.PRODUTO, E.GRUPO, e.Colecao, 
+                            GROUP BY A.FILIAL,  A.ULTIMAENTRADA, A.PRODUTO, E.GRUPO, e.Colecao, 
                             e.Grife, e.Grade, e.DescProduto, b.Uf, i.Regiao";
 
             using (ModelDataContext db = new ModelDataContext(this.credential))
@@ -197,7 +197,7 @@ namespace EvsaVia.biz
             var sql = @"SELECT rtrim(A.FILIAL) filial, A.ULTIMAENTRADA, sum(A.ESTOQUE) estoque, A.PRODUTO, E.GRUPO, e.Colecao, e.Grife, e.Grade, e.DescProduto FROM ESTOQUE A(NOLOCK)
                                 JOIN FILIAL B (NOLOCK)ON A.FILIAL = B.APELIDO
                                 join PRODUTO E (NOLOCK) ON a.PRODUTO = E.PRODUTO
-                            GROUP BY A.FILIAL,  A.ULTIMAENTRADA, A.ESTOQUE, A.PRODUTO, E.GRUPO, e.Colecao, 
+                            GROUP BY A.FILIAL,  A.ULTIMAENTRADA, A.PRODUTO, E.GRUPO, e.Colecao, 
                             e.Grife, e.Grade, e.DescProduto";
 
             using (ModelDataContext db = new ModelDataContext(this.credential))
@@ -211,7 +211,7 @@ namespace EvsaVia.biz
             var sql = @"SELECT rtrim(A.FILIAL) filial, A.ULTIMAENTRADA, sum(A.ESTOQUE) estoque, A.PRODUTO, E.GRUPO, e.Colecao, e.Grife, e.Grade, e.DescProduto FROM ESTOQUE A(NOLOCK)
                                 JOIN FILIAL B (NOLOCK)ON A.FILIAL = B.APELIDO
                                 join PRODUTO E (NOLOCK) ON a.PRODUTO = E.PRODUTO
-                            GROUP BY A.FILIAL,  A.ULTIMAENTRADA, A.ESTOQUE, A.PRODUTO, E.GRUPO, e.Colecao, 
+                            GROUP BY A.FILIAL,  A.ULTIMAENTRADA, A.PRODUTO, E.GRUPO, e.Colecao, 
                             e.Grife, e.Grade, e.DescProduto";
 
             using (ModelDataContext db = new ModelDataContext(this.credential))

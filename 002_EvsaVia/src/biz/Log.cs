@@ -59,14 +59,10 @@ namespace EvsaVia.biz
                     logTable = logTable.Where(a => a.BranchCode == clifor);
 
                 var reg = logTable.FirstOrDefault();
-                // If no row matches the branch, the first row for the table under any branch is
-                // updated instead. If the table has no rows at all, nothing is written.
+                // If no row matches the table and branch, nothing is written: another branch's
+                // row is left as it is.
                 if (reg == null)
-                {
-                    reg = dataContext.LogTable.FirstOrDefault(a => a.Table == tabela);
-                    if (reg == null)
-                        return;
-                }
+                    return;
 
                 reg.LastSuccessExec = data;
                 dataContext.SubmitChanges();
@@ -163,8 +159,8 @@ namespace EvsaVia.biz
             catch (Exception e)
             {
                 // The file name gets a fresh Guid per error, so concurrent failures never
-                // overwrite each other. The folder must already exist, otherwise this write throws
-                // out of the catch.
+                // overwrite each other. The folder is made when missing.
+                Directory.CreateDirectory(@"c:\temp\EvsaVia");
                 File.WriteAllText(@"c:\temp\EvsaVia\ErroWS"+System.Guid.NewGuid().ToString()+ ".txt", e.ToString());
             }
         }
@@ -194,6 +190,7 @@ namespace EvsaVia.biz
                 }
             }catch (Exception e)
             {
+                Directory.CreateDirectory(@"c:\temp\EvsaVia");
                 File.WriteAllText(@"c:\temp\EvsaVia\ErroWS"+System.Guid.NewGuid().ToString()+".txt", e.ToString());
             }
         }

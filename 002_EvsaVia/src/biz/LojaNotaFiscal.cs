@@ -23,8 +23,7 @@ namespace EvsaVia.biz
         }
 
         /// <summary>
-        /// Bulk save matched by ID. Pending changes are flushed every 10000 items, and the
-        /// remainder is flushed at the end.
+        /// Bulk save matched by ID. Each invoice is committed before its cancellation update.
         /// </summary>
         public void Salvar(List<entity.LojaNotaFiscal> notaFiscalLst)
         {
@@ -80,8 +79,9 @@ namespace EvsaVia.biz
                         dataContext.LojaNotaFiscals.InsertOnSubmit(bdnotafiscal);
                     }
 
-                    // This runs on a separate context with its own command, independent of the
-                    // pending changes above.
+                    // The invoice is committed first, so the update on a separate context finds a
+                    // new row and no pending update of this context conflicts with it.
+                    dataContext.SubmitChanges();
                     SalvarXMLCancelamento(notaFiscal);
                 }
                 dataContext.SubmitChanges();

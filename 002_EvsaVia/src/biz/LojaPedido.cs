@@ -267,10 +267,9 @@ namespace EvsaVia.biz
                         break;
 
                     // Finds an incoming line with the same barcode and the same quantity sign, so
-                    // sale lines and return lines stay apart. The "already used" filter sits
-                    // inside the positive branch of the conditional. A negative row can therefore
-                    // reuse an Item number that was already assigned.
-                    var prod = lojapedido.Produtos.FirstOrDefault(a => a.CodigoBarra == item.CodigoBarra && (item.Qtde < 0 ? a.Qtde < 0 : a.Qtde > 0 && !itensutilizados.Contains(a.Item)));
+                    // sale lines and return lines stay apart, and whose Item number is not taken
+                    // yet.
+                    var prod = lojapedido.Produtos.FirstOrDefault(a => a.CodigoBarra == item.CodigoBarra && (item.Qtde < 0 ? a.Qtde < 0 : a.Qtde > 0) && !itensutilizados.Contains(a.Item));
 
                     if (prod != null)
                     {
@@ -278,7 +277,7 @@ namespace EvsaVia.biz
                         // back to the first match above. Example: stored row with Qtde 2, incoming
                         // lines for the barcode with Item 1 (Qtde 1) and Item 2 (Qtde 2): Item 2
                         // is taken.
-                        var itemNaVenda = lojapedido.Produtos.FirstOrDefault(a => a.CodigoBarra == item.CodigoBarra && (item.Qtde < 0 ? a.Qtde < 0 : a.Qtde > 0 && !itensutilizados.Contains(a.Item) && a.Qtde == item.Qtde));
+                        var itemNaVenda = lojapedido.Produtos.FirstOrDefault(a => a.CodigoBarra == item.CodigoBarra && (item.Qtde < 0 ? a.Qtde < 0 : a.Qtde > 0) && !itensutilizados.Contains(a.Item) && a.Qtde == item.Qtde);
 
                         // Marks the number as taken, so a second stored row with the same barcode
                         // gets the next line instead of the same one.
@@ -515,15 +514,14 @@ namespace EvsaVia.biz
                     if (item.Item == 0)
                         break;
 
-                    // The sign of the quantity must match. The "already used" filter only applies
-                    // in the positive branch.
-                    var prod = lojapedido.Produtos.FirstOrDefault(a => a.CodigoBarra == item.CodigoBarra && (item.Qtde < 0 ? a.Qtde < 0 : a.Qtde > 0 && !itensutilizados.Contains(a.Item)));
+                    // The sign of the quantity must match, and the Item number must not be taken.
+                    var prod = lojapedido.Produtos.FirstOrDefault(a => a.CodigoBarra == item.CodigoBarra && (item.Qtde < 0 ? a.Qtde < 0 : a.Qtde > 0) && !itensutilizados.Contains(a.Item));
 
                     if (prod != null)
                     {
                         // Prefers an incoming line with the same quantity, and falls back to the
                         // first barcode match.
-                        var itemNaVenda = lojapedido.Produtos.FirstOrDefault(a => a.CodigoBarra == item.CodigoBarra && (item.Qtde < 0 ? a.Qtde < 0 : a.Qtde > 0 && !itensutilizados.Contains(a.Item) && a.Qtde == item.Qtde));
+                        var itemNaVenda = lojapedido.Produtos.FirstOrDefault(a => a.CodigoBarra == item.CodigoBarra && (item.Qtde < 0 ? a.Qtde < 0 : a.Qtde > 0) && !itensutilizados.Contains(a.Item) && a.Qtde == item.Qtde);
 
                         itensutilizados.Add(itemNaVenda == null ? prod.Item : itemNaVenda.Item);
                         item.Item = itemNaVenda == null ? prod.Item : itemNaVenda.Item;
@@ -895,7 +893,7 @@ namespace EvsaVia.biz
         {
             string cSQL = string.Format(@"select Pedido, Produto, CorProduto, Tamanho, qtde  * -1 as qtde, ValorTotal as Total from LojaPedidoProduto a
 	                            join LojaPedido b on a.LojaPedido = b.ID
-                            where a.Cancelado = 0 and a.Cancelado = 0 and b.DigitacaoEncerrada = 1 and b.TipoPedido in({0} , {1}) and qtde < 0",
+                            where a.Cancelado = 0 and b.Cancelado = 0 and b.DigitacaoEncerrada = 1 and b.TipoPedido in({0} , {1}) and qtde < 0",
                                             (short)EvsaVia.core.eTipoPedido.PreVenda, (short)EvsaVia.core.eTipoPedido.ECommerce);
 
             var ret = QueryExecuter.Execute<PedidoTotalVenda>(this.credential, cSQL);
@@ -911,7 +909,7 @@ namespace EvsaVia.biz
         {
             string cSQL = string.Format(@"select Pedido, Produto, CorProduto, Tamanho, qtde  * -1 as qtde, ValorTotal as Total from LojaPedidoProduto a
 	                            join LojaPedido b on a.LojaPedido = b.ID
-                            where a.Cancelado = 0 and a.Cancelado = 0 and b.DigitacaoEncerrada = 1 and b.TipoPedido in({0} , {1}) and qtde < 0
+                            where a.Cancelado = 0 and b.Cancelado = 0 and b.DigitacaoEncerrada = 1 and b.TipoPedido in({0} , {1}) and qtde < 0
                                   and b.data >= '{2}' and b.Data <= '{3}'",
                                                 (int)EvsaVia.core.eTipoPedido.PreVenda, (int)EvsaVia.core.eTipoPedido.ECommerce, DateUtils.FormatStartDate(dataIni), DateUtils.FormatEndDate(dataFim));
 
@@ -1200,9 +1198,8 @@ order by x.DATA
         public List<PedidoTotalVenda> GetVendasMensalUltAno()
         {
 
-            // SUM(VALORTOTAL) runs over the item join, so an order's total is added once per item
-            // line. There is no cancel or type filter.
-            string cSQL = string.Format(@"SELECT SUM(VALORTOTAL) TOTAL, 
+            // Each item line adds its own value. There is no cancel or type filter.
+            string cSQL = string.Format(@"SELECT SUM(B.PRECOLIQUIDO * B.QTDE) TOTAL, 
                                 CASE WHEN MONTH(DATA) = 1 THEN 'Jan'
                                      WHEN MONTH(DATA) = 2 THEN 'Fev'
                                      WHEN MONTH(DATA) = 3 THEN 'Mar'
@@ -1249,8 +1246,8 @@ order by x.DATA
                 // Both branches give 31 December of the year in question.
                 DateTime dtFimAno = i == 0 ? new DateTime(DateTime.Today.Year , 12, 31) : new DateTime(DateTime.Today.Year - i, 12, 31);
 
-                // VALORTOTAL is summed once per item line, because of the product join.
-                string cSQL = string.Format(@"SELECT SUM(VALORTOTAL) TOTAL, 
+                // Each item line adds its own value.
+                string cSQL = string.Format(@"SELECT SUM(B.PRECOLIQUIDO * B.QTDE) TOTAL, 
                                 CASE WHEN MONTH(DATA) = 1 THEN 'Jan'
                                      WHEN MONTH(DATA) = 2 THEN 'Fev'
                                      WHEN MONTH(DATA) = 3 THEN 'Mar'
@@ -1293,10 +1290,9 @@ order by x.DATA
         public List<PedidoTotalVenda> GetVendasUltDias()
         {
 
-            // VALORTOTAL repeats for each item line of an order, and the inner sum adds each
-            // repeat.
+            // The inner sum adds the value of each item line.
             string cSQL = string.Format(@"SELECT SUM(VALOR) Total, DATENAME(DW,DATA) NomeDia, Dia, FILIAL, GRIFE, COLECAO, GRUPO  FROM (
-	                            SELECT SUM(VALORTOTAL) VALOR, DATA, DAY(DATA) DIA, D.filial, C.GRIFE, E.DESCCOLECAO COLECAO, C.GRUPO
+	                            SELECT SUM(B.PRECOLIQUIDO * B.QTDE) VALOR, DATA, DAY(DATA) DIA, D.filial, C.GRIFE, E.DESCCOLECAO COLECAO, C.GRUPO
 		                            FROM LOJAPEDIDO A
 		                            JOIN LOJAPEDIDOPRODUTO B ON A.ID = B.LOJAPEDIDO
 		                            JOIN PRODUTO C ON B.PRODUTO = C.PRODUTO
@@ -1315,21 +1311,20 @@ order by x.DATA
         }
 
         /// <summary>
-        /// Totals per week number for the current week and the four before it. Week numbers restart
-        /// each year and there is no year filter, so the same weeks from every year are added in.
-        /// Early in January the range only reaches back to week 1.
+        /// Totals per week number for the current week and the four before it, in the current
+        /// year. Early in January the range only reaches back to week 1.
         /// </summary>
         public List<PedidoTotalVenda> GetVendasUltSemanas()
         {
 
-            string cSQL = string.Format(@"SELECT SUM(VALORTOTAL) Total, DATEPART(WEEK,DATA) Semana, D.filial, C.GRIFE, E.DESCCOLECAO Colecao, C.GRUPO GrupoProduto
+            string cSQL = string.Format(@"SELECT SUM(B.PRECOLIQUIDO * B.QTDE) Total, DATEPART(WEEK,DATA) Semana, D.filial, C.GRIFE, E.DESCCOLECAO Colecao, C.GRUPO GrupoProduto
                                 FROM LOJAPEDIDO a
                                 JOIN LOJAPEDIDOPRODUTO B ON A.ID = B.LOJAPEDIDO
                                 JOIN PRODUTO C ON B.PRODUTO = C.PRODUTO
                                 JOIN FILIAL D ON A.CODFILIALORIGEM = D.CLIFOR
                                 JOIN COLECAO E ON C.COLECAO = E.COLECAO
                                 JOIN PRODUTOGRUPO F ON F.GRUPOPRODUTO = C.GRUPO
-                                        WHERE DATEPART(WEEK,DATA) BETWEEN DATEPART(WEEK, GETDATE()) -4 AND DATEPART(WEEK, GETDATE()) 
+                                        WHERE DATEPART(WEEK,DATA) BETWEEN DATEPART(WEEK, GETDATE()) -4 AND DATEPART(WEEK, GETDATE()) AND YEAR(DATA) = YEAR(GETDATE())
                                 GROUP BY DATEPART(WEEK,DATA), D.filial, C.GRIFE, E.DESCCOLECAO, C.GRUPO");
 
             var ret = QueryExecuter.Execute<PedidoTotalVenda>(credential, cSQL);
@@ -1368,9 +1363,8 @@ order by x.DATA
             // The first day of the current month: on the 17th, subtract 17 days and add 1.
             DateTime dtini1 = DateTime.Today.AddDays(-DateTime.Today.Day).AddDays(1);
             DateTime dtini2 = new DateTime(DateTime.Today.Year - 1, DateTime.Today.Month, 1);
-            // On 29 February this constructor throws ArgumentOutOfRangeException, because the
-            // previous year has no such day.
-            DateTime dtfimultano = new DateTime(DateTime.Today.Year - 1, DateTime.Today.Month, DateTime.Today.Day);
+            // AddYears turns 29 February into 28 February of the previous year.
+            DateTime dtfimultano = DateTime.Today.AddYears(-1);
 
             string cSQL = @"SELECT cast(YEAR(DATA) as varchar(4)) [Key], SUM(VALORTOTAL) Value FROM LOJAPEDIDO WHERE DATA BETWEEN '{0}' AND '{1}' group by cast(YEAR(DATA) as varchar(4))
                                 UNION ALL
@@ -1384,12 +1378,11 @@ order by x.DATA
 
             var ret = QueryExecuter.Execute<KeyValue<string, decimal>>(credential, cSQL).ToDictionary(a => mesnome + " de " + a.Key, a => a.Value);
 
-            // When nothing is found, the keys added are plain years without the month prefix,
-            // unlike the rows returned by the query.
+            // When nothing is found, both keys are added with zero.
             if (!ret.Any())
             {
-                ret.Add(dtini1.Year.ToString(), 0);
-                ret.Add(dtfimultano.Year.ToString(), 0);
+                ret.Add(mesnome + " de " + dtini1.Year, 0);
+                ret.Add(mesnome + " de " + dtfimultano.Year, 0);
             }
             // With only one year found, the other one is added with zero so the result always
             // compares two periods.
@@ -1475,11 +1468,11 @@ order by x.DATA
 
         /// <summary>
         /// Totals per branch, store chain, line and product group. A missing line shows as 'NAO
-        /// INFORMADO'. VALORTOTAL repeats per item line.
+        /// INFORMADO'. Each item line adds its own value.
         /// </summary>
         public List<PedidoTotalVenda> GetVendasRedeLoja(DateTime DataIni, DateTime DataFim)
         {
-            string cSQL = String.Format(@"SELECT C.FILIAL, e.descricao as RedeLoja, SUM(VALORTOTAL) Total, 
+            string cSQL = String.Format(@"SELECT C.FILIAL, e.descricao as RedeLoja, SUM(B.PRECOLIQUIDO * B.QTDE) Total, 
                                                   ISNULL(D.LINHA, 'NAO INFORMADO') LINHA,
                                                   D.GRUPO as GrupoProduto FROM LOJAPEDIDO A
                                             JOIN LOJAPEDIDOPRODUTO B ON A.ID = B.LOJAPEDIDO
@@ -1502,7 +1495,7 @@ order by x.DATA
         /// </summary>
         public List<RedeFilialAno> GetVendasRedeLojaComparativo()
         {
-            string cSQL = String.Format(@"SELECT C.FILIAL, e.descricao as RedeLoja, SUM(VALORTOTAL) TotalAno1, 0 TotalAno2,
+            string cSQL = String.Format(@"SELECT C.FILIAL, e.descricao as RedeLoja, SUM(B.PRECOLIQUIDO * B.QTDE) TotalAno1, 0 TotalAno2,
                                   ISNULL(D.LINHA, 'NAO INFORMADO') LINHA,
                                   D.GRUPO as GrupoProduto, cast(year(a.data) as char(4)) as Ano FROM LOJAPEDIDO A
                             JOIN LOJAPEDIDOPRODUTO B ON A.ID = B.LOJAPEDIDO
@@ -1514,7 +1507,7 @@ order by x.DATA
 
                             union all
 
-                            SELECT C.FILIAL, e.descricao as RedeLoja, 0 TotalAno1, SUM(VALORTOTAL) TotalAno2,
+                            SELECT C.FILIAL, e.descricao as RedeLoja, 0 TotalAno1, SUM(B.PRECOLIQUIDO * B.QTDE) TotalAno2,
                                   ISNULL(D.LINHA, 'NAO INFORMADO') LINHA,
                                   D.GRUPO as GrupoProduto, cast(year(a.data) as char(4)) as Ano FROM LOJAPEDIDO A
                             JOIN LOJAPEDIDOPRODUTO B ON A.ID = B.LOJAPEDIDO
@@ -1523,7 +1516,7 @@ order by x.DATA
                             JOIN REDELOJA E ON C.RedeLojas = e.rede
                             where a.Data between '{2}' and '{3}'
                             GROUP BY C.FILIAL, e.descricao, D.LINHA, D.GRUPO, year(a.data)", DateUtils.FormatStartDate(new DateTime(DateTime.Today.Year - 1, 1, 1)),
-                                                                DateUtils.FormatEndDate(new DateTime(DateTime.Today.Year - 1, DateTime.Today.Month, DateTime.Today.Day)),
+                                                                DateUtils.FormatEndDate(DateTime.Today.AddYears(-1)),
                                                                 DateUtils.FormatStartDate(new DateTime(DateTime.Today.Year, 1, 1)),
                                                                 DateUtils.FormatEndDate(DateTime.Today));
 

@@ -35,9 +35,11 @@ namespace EvsaVia.biz
 
                     foreach (var lojaPedidoPgto in lstpgto)
                     {   //recuperar pedido
-                        // Orders must be imported first: if no order matches, FirstOrDefault
-                        // returns null and reading ID throws, aborting the import.
-                        var pedido = dc.LojaPedidos.Where(a => a.Pedido == lojaPedidoPgto.Pedido && a.CodFilialOrigem == lojaPedidoPgto.CodFilialOrigem).FirstOrDefault().ID;
+                        // Orders must be imported first. Both sides are trimmed, and a payment
+                        // whose order is not stored is skipped, as items are.
+                        var pedido = dc.LojaPedidos.Where(a => a.Pedido.Trim() == lojaPedidoPgto.Pedido.Trim() && a.CodFilialOrigem.Trim() == lojaPedidoPgto.CodFilialOrigem.Trim()).FirstOrDefault();
+                        if (pedido == null)
+                            continue;
 
                         Console.WriteLine(submit++);
                         // A chunk holds at most 200 rows, so this 10000 threshold is never reached
@@ -55,7 +57,7 @@ namespace EvsaVia.biz
                             CodAdministradora = lojaPedidoPgto.CodAdministradora,
                             ContaCorrent = lojaPedidoPgto.ContaCorrente,
                             ID = Guid.NewGuid(),
-                            LojaPedido = pedido,
+                            LojaPedido = pedido.ID,
                             NumeroTitulo = lojaPedidoPgto.NumeroTitulo,
                             Parcela = lojaPedidoPgto.Parcela,
                             TipoPgto = lojaPedidoPgto.TipoPgto.First(),

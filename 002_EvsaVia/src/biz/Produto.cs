@@ -184,9 +184,8 @@ namespace EvsaVia.biz
                 {
                     foreach (var item in produtogrupo.ProdutoSubGrupo)
                     {
-                        // Parent is looked up by group name; no match makes ID throw, and the name
-                        // found may differ from the group just saved.
-                        var grupoid = dc.ProdutoGrupo.Where(a => a.GrupoProduto==item.GrupoProduto ).FirstOrDefault().ID;
+                        // The parent is the group just saved, as in the insert below.
+                        var grupoid = uid;
                         
                         var p1 = dc.ProdutoSubGrupo.Where(a => a.SubGrupo == item.SubGrupo && a.GrupoProdutoID == grupoid).FirstOrDefault();
 

@@ -41,10 +41,10 @@ namespace EvsaVia.core
             }
 
             // Authentication is rechecked on every call, even for a cached instance, by opening a
-            // data context; any exception counts as a failed login.
+            // data context, disposed at once; any exception counts as a failed login.
             try
             {
-                new ModelDataContext(Credential);
+                new ModelDataContext(Credential).Dispose();
                 Credential.auth = true;
             }
             catch (Exception)

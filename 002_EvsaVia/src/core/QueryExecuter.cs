@@ -11,9 +11,8 @@ namespace EvsaVia.core
         {
             using (ModelDataContext dc = new ModelDataContext(credential))
             {
-                // CommandTimeout is in seconds, but this converts to milliseconds, so two minutes
-                // becomes 120000 seconds.
-                dc.CommandTimeout = (int)TimeSpan.FromMinutes(2).TotalMilliseconds;
+                // CommandTimeout is in seconds: two minutes.
+                dc.CommandTimeout = (int)TimeSpan.FromMinutes(2).TotalSeconds;
                 // The query text runs exactly as given, and ToList completes before the context is
                 // disposed.
                 return dc.ExecuteQuery<T>(query).ToList();

@@ -7,8 +7,8 @@ namespace EvsaVia.core
     {
         /// <summary>
         /// Builds a quoted, comma-separated list for a SQL IN clause, doubling single quotes. For
-        /// example, ["a", "o'x"] becomes 'a','o''x'. A null item becomes ''. An empty list throws
-        /// on Substring.
+        /// example, ["a", "o'x"] becomes 'a','o''x'. A null item becomes ''. An empty list gives an
+        /// empty string.
         /// </summary>
         public static string GetInList(List<string> list)
         {
@@ -17,7 +17,7 @@ namespace EvsaVia.core
             foreach (string item in list)
                 result += string.Format("'{0}',", (item ?? string.Empty).Replace("'", "''"));
 
-            return result.Substring(0, result.Length - 1);
+            return result.TrimEnd(',');
         }
     }
 }
