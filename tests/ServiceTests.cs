@@ -46,6 +46,7 @@ namespace Tests
             Assert.Equal(10, jobs.Count);
             Assert.DoesNotContain(jobs, k => k.Name == typeof(ObreRix.Jobs.Produto).FullName);
             Assert.True(scheduler.GetJobDetail(new JobKey(typeof(ObreRix.Jobs.LogCleaner).FullName)).Result.ConcurrentExecutionDisallowed);
+            Assert.True(scheduler.GetJobDetail(new JobKey(typeof(ObreRix.Jobs.DadosCancelamento).FullName)).Result.ConcurrentExecutionDisallowed);
         }
 
         [Fact]
@@ -81,6 +82,25 @@ namespace Tests
         }
 
         [Fact]
+        public void StoreCredentialsAreReadPerStore()
+        {
+            Utils.SetParameterValue("USE_FILIAL_CREDENTIALS", "True");
+            Utils.SetParameterValue("WS_USER_000001", "loja1");
+            Utils.SetParameterValue("WS_USER_000002", "loja2");
+            try
+            {
+                Assert.Equal("loja1", Credentials.GetCredentials("000001").User);
+                Assert.Equal("loja2", Credentials.GetCredentials("000002").User);
+            }
+            finally
+            {
+                // Back to the WS_USER login that the other tests use.
+                Utils.SetParameterValue("USE_FILIAL_CREDENTIALS", "False");
+                Credentials.GetCredentials(null);
+            }
+        }
+
+        [Fact]
         public void LoggerWritesToTheLogPathOrTheProgramFolder()
         {
             Utils.SetParameterValue("DBSERVICE2_LOGPATH", logFolder);
@@ -89,6 +109,9 @@ namespace Tests
             var lines = File.ReadAllLines(Path.Combine(logFolder, "FILIAL.txt"));
             Assert.Equal(2, lines.Length);
             Assert.EndsWith(": segunda", lines[1]);
+            // An exception's message names its file, without the characters a file name can't hold.
+            Logger.GenerateLog(new Exception("Could not connect to http://127.0.0.1:8731/"));
+            Assert.Single(Directory.GetFiles(logFolder, "Could not connect to http*"));
 
             Utils.SetParameterValue("DBSERVICE2_LOGPATH", "");
             string prefix = "LOG" + Guid.NewGuid().ToString("N");

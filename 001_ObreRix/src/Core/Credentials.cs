@@ -7,19 +7,20 @@ namespace ObreRix.Core
     public class Credentials
     {
         /// <summary>
-        /// Shared by both GetCredentials overloads, so whichever runs first fixes the user and
-        /// password for the whole process.
+        /// Shared by both GetCredentials overloads: whichever runs first fixes the user and
+        /// password, until the store-code overload is asked for another store.
         /// </summary>
         private static ObreRix.IntegrationService.Credentials credentials;
         /// <summary>
-        /// The branch takes the store code only on the first call; later calls return the cached
-        /// object even for a different store.
+        /// The cached object is kept for the same store; another store gets its own, which
+        /// replaces it.
         /// </summary>
         public static ObreRix.IntegrationService.Credentials GetCredentials(String codigoFilial)
         {
-            if (credentials == null)
+            if (credentials == null || credentials.Filial != codigoFilial)
             {
                 credentials = new IntegrationService.Credentials();
+                credentials.Filial = codigoFilial;
                 #region Crendentials Settings
 
                 // Convert.ToBoolean throws FormatException on text other than "True" or "False",

@@ -35,9 +35,9 @@ namespace ObreRix.Core
         {
             // Only one level of inner exception is recorded; deeper ones are dropped.
             String inner = (exception.InnerException == null) ? "" : "\r\n INNER EXCEPTION " + exception.InnerException.Message + "\r\n INNER EXCEPTION " + exception.InnerException.StackTrace;
-            // The exception message becomes the file name prefix, so characters invalid in paths
-            // make the write throw.
-            GenerateLog(exception.Message, "" + exception.StackTrace + inner);
+            // The exception message becomes the file name prefix, with each character invalid in a
+            // file name turned into '_'.
+            GenerateLog(String.Join("_", exception.Message.Split(Path.GetInvalidFileNameChars())), "" + exception.StackTrace + inner);
         }
         public static String GetPathToLog()
         {

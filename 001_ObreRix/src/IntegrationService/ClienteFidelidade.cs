@@ -27,6 +27,7 @@ namespace ObreRix.IntegrationService {
             }
             set {
                 this.codigoClienteField = value;
+                this.RaisePropertyChanged("CodigoCliente");
             }
         }
         
@@ -37,6 +38,7 @@ namespace ObreRix.IntegrationService {
             }
             set {
                 this.participaFidelidadeField = value;
+                this.RaisePropertyChanged("ParticipaFidelidade");
             }
         }
         
@@ -47,6 +49,7 @@ namespace ObreRix.IntegrationService {
             }
             set {
                 this.salvoField = value;
+                this.RaisePropertyChanged("Salvo");
             }
         }
         
@@ -57,6 +60,7 @@ namespace ObreRix.IntegrationService {
             }
             set {
                 this.resultadoUltimoEnvioField = value;
+                this.RaisePropertyChanged("ResultadoUltimoEnvio");
             }
         }
         

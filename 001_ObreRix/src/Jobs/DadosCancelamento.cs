@@ -7,8 +7,10 @@ using SELROZOQuartzService.core;
 namespace ObreRix.Jobs
 {
     /// <summary>
-    /// Runs on the schedule built below; the worker is created fresh for every firing.
+    /// Runs on the schedule built below; the worker is created fresh for every firing. Concurrent
+    /// runs are blocked by Quartz.
     /// </summary>
+    [DisallowConcurrentExecution]
     public class DadosCancelamento : IJobExtender
     {
         public List<SELROZOSimpleTrigger> GetTriggers()
