@@ -28,12 +28,15 @@ namespace EvsaVia.biz
             using (ModelDataContext db = new ModelDataContext(this.credential))
             {
                 model.Cliente clienteModel = null;
+                // Keeps digits and letters only. "123.456.789-00" becomes "12345678900", and a
+                // blank CPF becomes "".
+                string cpf = string.IsNullOrWhiteSpace(cliente.cpf) ? "" : cliente.cpf.Replace(".", "").Replace("/", "").Replace("-", "");
 
                 clienteModel = db.Cliente.FirstOrDefault(a => a.CodigoCliente.Equals(cliente.CodigoCliente));
                 // Saved CPFs are stripped of '.', '/' and '-', and so is the one looked up.
                 if (clienteModel == null && !string.IsNullOrWhiteSpace(cliente.cpf))
                 {
-                    clienteModel = db.Cliente.FirstOrDefault(a => a.CPF.Equals(cliente.cpf.Replace(".", "").Replace("/", "").Replace("-", "")));
+                    clienteModel = db.Cliente.FirstOrDefault(a => a.CPF.Equals(cpf));
                 }
                 if (clienteModel != null)
                 {
@@ -59,9 +62,7 @@ namespace EvsaVia.biz
                     clienteModel.TipoVarejo = cliente.TipoVarejo;
                     clienteModel.Uf = cliente.Uf;
                     clienteModel.UltimaCompra = cliente.UltimaCompra;
-                    // Keeps digits and letters only. "123.456.789-00" becomes "12345678900", and a
-                    // blank CPF becomes "".
-                    clienteModel.CPF = string.IsNullOrWhiteSpace(cliente.cpf) ? "" : cliente.cpf.Replace(".","").Replace("/","").Replace("-","");
+                    clienteModel.CPF = cpf;
                     clienteModel.Email = cliente.email;
                     clienteModel.Telefone = cliente.Telefone;
                     clienteModel.Celular = cliente.Celular;
@@ -98,7 +99,7 @@ namespace EvsaVia.biz
                                 TipoVarejo = cliente.TipoVarejo,
                                 Uf = cliente.Uf,
                                 UltimaCompra = cliente.UltimaCompra,
-                                CPF = string.IsNullOrWhiteSpace(cliente.cpf) ? "" : cliente.cpf.Replace(".", "").Replace("/", "").Replace("-", ""),
+                                CPF = cpf,
                                 Email = cliente.email,
                                 ID = Guid.NewGuid(),
                                 Celular = cliente.Celular,
@@ -129,7 +130,7 @@ namespace EvsaVia.biz
                                 TipoVarejo = cliente.TipoVarejo,
                                 Uf = cliente.Uf,
                                 UltimaCompra = cliente.UltimaCompra,
-                                CPF = string.IsNullOrWhiteSpace(cliente.cpf) ? "" : cliente.cpf.Replace(".", "").Replace("/", "").Replace("-", ""),
+                                CPF = cpf,
                                 Email = cliente.email,
                                 ID = Guid.NewGuid(),
                                 Celular = cliente.Celular,

@@ -185,9 +185,7 @@ namespace EvsaVia.biz
                     foreach (var item in produtogrupo.ProdutoSubGrupo)
                     {
                         // The parent is the group just saved, as in the insert below.
-                        var grupoid = uid;
-                        
-                        var p1 = dc.ProdutoSubGrupo.Where(a => a.SubGrupo == item.SubGrupo && a.GrupoProdutoID == grupoid).FirstOrDefault();
+                        var p1 = dc.ProdutoSubGrupo.Where(a => a.SubGrupo == item.SubGrupo && a.GrupoProdutoID == uid).FirstOrDefault();
 
                         
                         if (p1 != null)
