@@ -34,9 +34,9 @@ namespace ObreRix.Jobs
         public void Execute(IJobExecutionContext context)
         {
             // Disposal is guaranteed by using, even when Start throws.
-            using (SELROZOQuartzClienteAtacado cAdm = new SELROZOQuartzClienteAtacado(context))
+            using (SELROZOQuartzClienteAtacado cClienteAtacado = new SELROZOQuartzClienteAtacado(context))
             {
-                cAdm.Start();
+                cClienteAtacado.Start();
             }
         }
     }

@@ -34,9 +34,9 @@ namespace ObreRix.Jobs
         public void Execute(IJobExecutionContext context)
         {
             // using disposes the worker after Start, even if it throws.
-            using (SELROZOQuartzColecao cAdm = new SELROZOQuartzColecao(context))
+            using (SELROZOQuartzColecao cColecao = new SELROZOQuartzColecao(context))
             {
-                cAdm.Start();
+                cColecao.Start();
             }
         }
     }

@@ -33,9 +33,9 @@ namespace ObreRix.Jobs
         public void Execute(IJobExecutionContext context)
         {
             // The worker is disposed at the end of each run, including when Start throws.
-            using (SELROZOQuartzDadosCancelamento cAdm = new SELROZOQuartzDadosCancelamento(context))
+            using (SELROZOQuartzDadosCancelamento cDadosCancelamento = new SELROZOQuartzDadosCancelamento(context))
             {
-                cAdm.Start();
+                cDadosCancelamento.Start();
             }
         }
     }

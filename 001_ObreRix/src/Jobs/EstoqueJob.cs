@@ -34,9 +34,9 @@ namespace ObreRix.Jobs
         public void Execute(IJobExecutionContext context)
         {
             // using ensures the worker is disposed even if Start throws.
-            using (SELROZOQuartzEstoque cAdm = new SELROZOQuartzEstoque(context))
+            using (SELROZOQuartzEstoque cEstoque = new SELROZOQuartzEstoque(context))
             {
-                cAdm.Start();
+                cEstoque.Start();
             }
         }
     }

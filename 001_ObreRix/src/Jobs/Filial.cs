@@ -32,9 +32,9 @@ namespace ObreRix.Jobs
         public void Execute(IJobExecutionContext context)
         {
             // The worker is disposed even on failure.
-            using (SELROZOQuartzFilial cAdm = new SELROZOQuartzFilial(context))
+            using (SELROZOQuartzFilial cFilial = new SELROZOQuartzFilial(context))
             {
-                cAdm.Start();
+                cFilial.Start();
             }
         }
     }

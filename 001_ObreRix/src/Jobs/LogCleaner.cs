@@ -34,9 +34,9 @@ namespace ObreRix.Jobs
         public void Execute(IJobExecutionContext context)
         {
             // The cleaner is disposed after Start, even when Start throws.
-            using (SELROZOQuartzLogCleaner l = new SELROZOQuartzLogCleaner(context))
+            using (SELROZOQuartzLogCleaner cLogCleaner = new SELROZOQuartzLogCleaner(context))
             {
-                l.Start();
+                cLogCleaner.Start();
             }
         }
     }

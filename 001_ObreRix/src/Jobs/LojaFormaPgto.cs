@@ -34,9 +34,9 @@ namespace ObreRix.Jobs
         public void Execute(IJobExecutionContext context)
         {
             // Dispose runs even when Start throws.
-            using (SELROZOQuartzLojaFormaPagamento cAdm = new SELROZOQuartzLojaFormaPagamento(context))
+            using (SELROZOQuartzLojaFormaPagamento cLojaFormaPgto = new SELROZOQuartzLojaFormaPagamento(context))
             {
-                cAdm.Start();
+                cLojaFormaPgto.Start();
             }
         }
     }

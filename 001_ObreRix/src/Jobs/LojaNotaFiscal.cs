@@ -34,9 +34,9 @@ namespace ObreRix.Jobs
         {
             // The worker type is SELROZOQuartzNotaFiscal, and using disposes it even if Start
             // throws.
-            using (SELROZOQuartzNotaFiscal cAdm = new SELROZOQuartzNotaFiscal(context))
+            using (SELROZOQuartzNotaFiscal cNotaFiscal = new SELROZOQuartzNotaFiscal(context))
             {
-                cAdm.Start();
+                cNotaFiscal.Start();
             }
         }
     }
