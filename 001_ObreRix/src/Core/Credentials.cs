@@ -21,7 +21,7 @@ namespace ObreRix.Core
             {
                 credentials = new IntegrationService.Credentials();
                 credentials.Filial = codigoFilial;
-                #region Crendentials Settings
+                #region Credentials Settings
 
                 // Convert.ToBoolean throws FormatException on text other than "True" or "False",
                 // and a null parameter gives false.
@@ -68,7 +68,7 @@ namespace ObreRix.Core
             if (credentials == null)
             {
                 credentials = new IntegrationService.Credentials();
-                #region Crendentials Settings
+                #region Credentials Settings
 
                 Boolean USE_FILIAL_CREDENTIALS = Convert.ToBoolean(Parameter.GetParameter("USE_FILIAL_CREDENTIALS"));
 

@@ -37,7 +37,7 @@ namespace ObreRix.Core
             String inner = (exception.InnerException == null) ? "" : "\r\n INNER EXCEPTION " + exception.InnerException.Message + "\r\n INNER EXCEPTION " + exception.InnerException.StackTrace;
             // The exception message becomes the file name prefix, with each character invalid in a
             // file name turned into '_'.
-            GenerateLog(String.Join("_", exception.Message.Split(Path.GetInvalidFileNameChars())), "" + exception.StackTrace + inner);
+            GenerateLog(String.Join("_", exception.Message.Split(Path.GetInvalidFileNameChars())), exception.StackTrace + inner);
         }
         public static String GetPathToLog()
         {
