@@ -96,7 +96,7 @@ namespace EvsaVia.biz
         {
             using (model.ModelDataContext dataContext = new model.ModelDataContext(credential))
             {
-                var bdnotafiscal = new model.LojaNotaFiscal();
+                model.LojaNotaFiscal bdnotafiscal;
 
                 // Without IDEquipamento, rows from any equipment with the same number, series,
                 // model and branch can match.

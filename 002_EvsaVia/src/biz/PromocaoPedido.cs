@@ -21,10 +21,7 @@ namespace EvsaVia.biz
 
             using (ModelDataContext dc = new ModelDataContext(credential))
             {
-                // This instance is replaced at once by the query result.
-                var pp = new model.PromocaoPedido();
-
-                pp = dc.PromocaoPedidos.Where(a => a.ID == promocaoPedido.ID).FirstOrDefault();
+                var pp = dc.PromocaoPedidos.Where(a => a.ID == promocaoPedido.ID).FirstOrDefault();
                    
                     
 

@@ -23,9 +23,7 @@ namespace EvsaVia.biz
             using (ModelDataContext dc = new ModelDataContext(credential))
             {
 
-                var pp = new model.PromocaoProduto();
-
-                pp = dc.PromocaoProdutos.Where(a => a.ID == promocaoProduto.ID).FirstOrDefault();
+                var pp = dc.PromocaoProdutos.Where(a => a.ID == promocaoProduto.ID).FirstOrDefault();
 
 
 
