@@ -32,8 +32,8 @@ namespace EvsaVia.biz
                 // First throws if no branch has that Filial1.
                 model.Filial currentFilial = db.Filial.First(a => a.Filial1 == Filial);
 
-                currentFilial.Longitude = Long == 0 ? null as decimal? : Long;
-                currentFilial.Latitude = Lat == 0 ? null as decimal? : Lat;
+                currentFilial.Longitude = Long == 0 ? null : Long;
+                currentFilial.Latitude = Lat == 0 ? null : Lat;
 
                 if (RegiaoID != Guid.Empty)
                     currentFilial.RegiaoCidadeID = RegiaoID;

@@ -428,7 +428,7 @@ namespace EvsaVia.biz
                             LojaPedido = pedidoguid,
                             NumeroTitulo = lojapedpgto.NumeroTitulo,
                             Parcela = lojapedpgto.Parcela,
-                            TipoPgto = (char)lojapedpgto.TipoPgto.First(),
+                            TipoPgto = lojapedpgto.TipoPgto.First(),
                             Valor = lojapedpgto.Valor,
                             ValorCancelado = lojapedpgto.ValorCancelado
                         });
@@ -662,7 +662,7 @@ namespace EvsaVia.biz
                             LojaPedido = pedidoguid,
                             NumeroTitulo = lojapedpgto.NumeroTitulo,
                             Parcela = lojapedpgto.Parcela,
-                            TipoPgto = (char)lojapedpgto.TipoPgto.First(),
+                            TipoPgto = lojapedpgto.TipoPgto.First(),
                             Valor = lojapedpgto.Valor,
                             ValorCancelado = lojapedpgto.ValorCancelado
                         });
