@@ -95,9 +95,9 @@ namespace EvsaVia.biz
                 // Trims the status before the comparisons below, so a value with padding such as "
                 // Faturado " still matches.
                 lojapedido.StatusResgateSite = lojapedido.StatusResgateSite == null ? null : lojapedido.StatusResgateSite.Trim();
-                // The existing order is matched on Pedido and TipoPedido 8 only, with no branch
-                // filter. Two branches using the same Pedido number share one row.
-                model.LojaPedido pedidoold = cView.LojaPedidos.FirstOrDefault(a => a.Pedido == lojapedido.Pedido && a.TipoPedido == 8);
+                // The existing order is matched on Pedido and TipoPedido ECommerce only, with no
+                // branch filter. Two branches using the same Pedido number share one row.
+                model.LojaPedido pedidoold = cView.LojaPedidos.FirstOrDefault(a => a.Pedido == lojapedido.Pedido && a.TipoPedido == (int)eTipoPedido.ECommerce);
 
                 if (pedidoold == null)
                 {

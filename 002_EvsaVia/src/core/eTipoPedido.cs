@@ -1,8 +1,8 @@
 namespace EvsaVia.core
 {
     /// <summary>
-    /// Order types. ECommerce is 8 (SalvarVenda matches web orders on TipoPedido 8); the values of
-    /// PreVenda and EstoquedeDevolucao are assumed.
+    /// Order types. ECommerce is 8, the TipoPedido of the web orders that SalvarVenda matches; the
+    /// values of PreVenda and EstoquedeDevolucao are assumed.
     /// </summary>
     public enum eTipoPedido
     {
