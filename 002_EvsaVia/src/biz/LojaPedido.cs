@@ -297,7 +297,7 @@ namespace EvsaVia.biz
                     // A blank PedidoOrigem or "0" means no origin order: the lookup uses Pedido
                     // and the same TipoPedido. Otherwise it looks for the origin order among
                     // non-ECommerce types.
-                    if (String.IsNullOrWhiteSpace(lojapedido.PedidoOrigem) || lojapedido.PedidoOrigem.Trim() == "0".Trim())
+                    if (String.IsNullOrWhiteSpace(lojapedido.PedidoOrigem) || lojapedido.PedidoOrigem.Trim() == "0")
                         pedido = lojapedido.Pedido;
                     else
                     {
@@ -317,7 +317,7 @@ namespace EvsaVia.biz
                         // Same origin test as above. When the sale comes from an origin order, the
                         // stored order is turned into an ECommerce order: the store number moves
                         // to CupomFiscal, and Pedido takes the origin number.
-                        if (!String.IsNullOrWhiteSpace(lojapedido.PedidoOrigem) && lojapedido.PedidoOrigem.Trim() != "0".Trim())
+                        if (!String.IsNullOrWhiteSpace(lojapedido.PedidoOrigem) && lojapedido.PedidoOrigem.Trim() != "0")
                         {
                             pedidoold.CupomFiscal = lojapedido.Pedido;
                             pedidoold.Desconto = lojapedido.Desconto;
@@ -538,7 +538,7 @@ namespace EvsaVia.biz
                     Boolean pedidoOrigem = false;
                     // A blank PedidoOrigem or "0" selects a lookup by Pedido and TipoPedido.
                     // Otherwise the lookup is by PedidoOrigem among non-ECommerce orders.
-                    if (String.IsNullOrWhiteSpace(lojapedido.PedidoOrigem) || lojapedido.PedidoOrigem.Trim() == "0".Trim())
+                    if (String.IsNullOrWhiteSpace(lojapedido.PedidoOrigem) || lojapedido.PedidoOrigem.Trim() == "0")
                         pedido = lojapedido.Pedido;
                     else
                     {
@@ -555,7 +555,7 @@ namespace EvsaVia.biz
 
                         // Turns a store order found through its origin into an ECommerce order:
                         // Pedido takes the origin number and CupomFiscal the store number.
-                        if (!String.IsNullOrWhiteSpace(lojapedido.PedidoOrigem) && lojapedido.PedidoOrigem.Trim() != "0".Trim())
+                        if (!String.IsNullOrWhiteSpace(lojapedido.PedidoOrigem) && lojapedido.PedidoOrigem.Trim() != "0")
                         {
                             pedidoold.CupomFiscal = lojapedido.Pedido;
                             pedidoold.Desconto = lojapedido.Desconto;
