@@ -33,26 +33,26 @@ namespace EvsaVia.core
 
             // Reuses a cached instance when all three values match exactly, so the same login
             // returns the same object.
-            var Credential = ListCredential.FirstOrDefault(obj => obj.User == User && obj.Contract == Contract && obj.Pass == Pass);
-            if (Credential == null)
+            var credential = ListCredential.FirstOrDefault(obj => obj.User == User && obj.Contract == Contract && obj.Pass == Pass);
+            if (credential == null)
             {
-                Credential = new Credential(Contract, User, Pass);
-                ListCredential.Add(Credential);
+                credential = new Credential(Contract, User, Pass);
+                ListCredential.Add(credential);
             }
 
             // Authentication is rechecked on every call, even for a cached instance, by opening a
             // data context, disposed at once; any exception counts as a failed login.
             try
             {
-                new ModelDataContext(Credential).Dispose();
-                Credential.auth = true;
+                new ModelDataContext(credential).Dispose();
+                credential.auth = true;
             }
             catch (Exception)
             {
-                Credential.auth = false;
+                credential.auth = false;
             }
 
-            return Credential;
+            return credential;
         }
 
         public string Contract
