@@ -39,14 +39,14 @@ namespace EvsaVia.Import
                 {
                     string[] array = line.Split('|');
 
-                    EvsaVia.entity.LojaFormaPgto LojaFormaPgto = new EvsaVia.entity.LojaFormaPgto
+                    EvsaVia.entity.LojaFormaPgto lojaFormaPgto = new EvsaVia.entity.LojaFormaPgto
                     {
                        CodFormaPgto = array[0],
                        FormaPgto = array[1]
                     };
 
                     // Saved per line.
-                    objLojaFormaPgto.Salvar(LojaFormaPgto);
+                    objLojaFormaPgto.Salvar(lojaFormaPgto);
                 }
             }
 

@@ -31,9 +31,9 @@ namespace EvsaVia.Import
         {
             string line = "";
 
-            biz.LojaPedidoProduto objLojaPedido = new biz.LojaPedidoProduto(credential);
+            biz.LojaPedidoProduto objLojaPedidoProduto = new biz.LojaPedidoProduto(credential);
 
-            List<entity.LojaPedidoProduto> listLojaPedido = new List<entity.LojaPedidoProduto>();
+            List<entity.LojaPedidoProduto> listLojaPedidoProduto = new List<entity.LojaPedidoProduto>();
 
             while (line != null)
             {
@@ -45,7 +45,7 @@ namespace EvsaVia.Import
 
                     // This needs 11 fields. Tamanho is parsed as an int, so a size such as "P"
                     // throws. decimal fields follow the current culture's separator.
-                    entity.LojaPedidoProduto pedido = new entity.LojaPedidoProduto
+                    entity.LojaPedidoProduto pedidoProduto = new entity.LojaPedidoProduto
                     {
                         Cancelado = bool.Parse(array[0]),
                         CodFilialOrigem = array[1],
@@ -60,13 +60,13 @@ namespace EvsaVia.Import
                         Tamanho = int.Parse(array[10])
                     };
 
-                    listLojaPedido.Add(pedido);
+                    listLojaPedidoProduto.Add(pedidoProduto);
 
                 }
             }
 
             // Saved once. Nothing is saved if any line failed to parse.
-            objLojaPedido.Salvar(listLojaPedido);
+            objLojaPedidoProduto.Salvar(listLojaPedidoProduto);
 
             objReader.Close();
 

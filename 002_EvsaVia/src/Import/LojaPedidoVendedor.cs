@@ -46,14 +46,14 @@ namespace EvsaVia.Import
                 {
                     string[] array = line.Split('|');
 
-                    entity.LojaPedidoVendedor pedido = new entity.LojaPedidoVendedor
+                    entity.LojaPedidoVendedor pedidoVendedor = new entity.LojaPedidoVendedor
                        {
                             CodFilialOrigem = array[0],
                             Pedido = array[1],
                             Vendedor = array[2]
                         };
 
-                    listLojaPedidoVendedor.Add(pedido);
+                    listLojaPedidoVendedor.Add(pedidoVendedor);
 
                 }
             }
