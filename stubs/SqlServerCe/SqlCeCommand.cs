@@ -107,11 +107,14 @@ namespace System.Data.SqlServerCe
                 parameter.Value = ToStorage(parameter.Value);
         }
 
+        /// <summary>The text form dates are stored and read back in.</summary>
+        internal const string DateFormat = "yyyy-MM-dd HH:mm:ss.FFF";
+
         /// <summary>The form a value is stored in: text for dates and Guids, numbers for the rest.</summary>
         internal static object ToStorage(object value)
         {
             if (value is DateTime)
-                return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.FFF", CultureInfo.InvariantCulture);
+                return ((DateTime)value).ToString(DateFormat, CultureInfo.InvariantCulture);
             if (value is Guid)
                 return value.ToString();
             if (value is decimal)
@@ -180,7 +183,10 @@ namespace System.Data.SqlServerCe
                 for (; end < sql.Length; end++)
                 {
                     if (sql[end] == '\'')
-                        end = sql.IndexOf('\'', end + 1) < 0 ? sql.Length - 1 : sql.IndexOf('\'', end + 1);
+                    {
+                        int close = sql.IndexOf('\'', end + 1);
+                        end = close < 0 ? sql.Length - 1 : close;
+                    }
                     else if (sql[end] == '(')
                         depth++;
                     else if (sql[end] == ')' && --depth < 0)

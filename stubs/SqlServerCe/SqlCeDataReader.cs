@@ -112,7 +112,7 @@ namespace System.Data.SqlServerCe
         public override string GetString(int ordinal)
         {
             var value = GetValue(ordinal);
-            return value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.FFF", CultureInfo.InvariantCulture)
+            return value is DateTime ? ((DateTime)value).ToString(SqlCeCommand.DateFormat, CultureInfo.InvariantCulture)
                 : Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 

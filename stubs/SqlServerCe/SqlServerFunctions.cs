@@ -18,7 +18,7 @@ namespace System.Data.SqlServerCe
 
         internal static DateTime? ToDate(object value)
         {
-            if (value == null || value is DBNull)
+            if (IsNull(value))
                 return null;
             if (value is DateTime)
                 return (DateTime)value;
