@@ -75,6 +75,7 @@ namespace IntegrationServiceStandIn
             XElement header = request.Root.Element(Soap + "Header");
             XElement operation = request.Root.Element(Soap + "Body").Elements().First();
             string name = operation.Name.LocalName;
+            bool isList = name == "SalvarClienteList";
             bool allowed = HeaderValue(header, "User") == user && HeaderValue(header, "Password") == password;
             string key = Child(operation, "Tabela") + "|" + Child(operation, "Clifor");
             XElement result;
@@ -91,7 +92,7 @@ namespace IntegrationServiceStandIn
             else if (!allowed)
             {
                 var denied = Response("AccessDenied", "Usuario ou senha invalidos");
-                result = name == "SalvarClienteList" ? new XElement(Tempuri + "Result", denied) : denied;
+                result = isList ? new XElement(Tempuri + "Result", denied) : denied;
             }
             else if (name == "SetUltExecucaoSucesso")
             {
@@ -101,10 +102,10 @@ namespace IntegrationServiceStandIn
             else
             {
                 XElement record = operation.Elements().First();
-                var items = name == "SalvarClienteList" ? record.Descendants().Where(e => e.Name.LocalName == "Cliente").ToList() : new List<XElement> { record };
+                var items = isList ? record.Descendants().Where(e => e.Name.LocalName == "Cliente").ToList() : new List<XElement> { record };
                 foreach (var item in items)
                     File.AppendAllText(recordsFile, name + " " + item.ToString(SaveOptions.DisableFormatting) + Environment.NewLine);
-                result = name == "SalvarClienteList" ? new XElement(Tempuri + "Result", items.Select(i => Response("Success", null))) : Response("Success", null);
+                result = isList ? new XElement(Tempuri + "Result", items.Select(i => Response("Success", null))) : Response("Success", null);
             }
 
             // The client reads <XResponse><XResult>…</XResult></XResponse>.
